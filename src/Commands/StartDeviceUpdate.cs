@@ -1,0 +1,13 @@
+using Mediator;
+using FluentResults;
+using FluentValidation;
+using WelreNo.CyleZo.API.Utils;
+using CyleZo.Api.DTO.v1;
+using WelreNo.CyleZo.API.DTO.v1.Response;
+
+namespace WelreNo.CyleZo.API.Commands;
+
+/// <summary>
+/// Command do rozpoczęcia aktualizacji urządzenia
+/// </summary>
+public record StartDeviceUpdate : ICommand<Result>;

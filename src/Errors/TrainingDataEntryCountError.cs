@@ -1,0 +1,10 @@
+using FluentResults;
+
+namespace WelreNo.CyleZo.API.Errors;
+
+public sealed class TrainingDataEntryCountError : Error
+{
+    public TrainingDataEntryCountError()
+    {
+    }
+}

@@ -1,0 +1,44 @@
+using WelreNo.CyleZo.API.DTO.v1.Response;
+using WelreNo.CyleZo.API.Entities.Models;
+using System.Linq;
+
+namespace WelreNo.CyleZo.API.Extensions;
+
+public static class TrainingExtensions
+{
+    /// <summary>
+    /// Needs TrainingTemplate, Patient, Specialist and ExercisesData loaded;
+    /// AddIncludesForTrainingResponseDto does not include ExercisesData.
+    /// </summary>
+    public static TrainingResponseDto ToTrainingResponseDto(this Training training)
+    {
+        return new TrainingResponseDto
+        {
+            Id = training.Uuid,
+            Comment = training.Comment,
+            CreateDateTime = training.CreationDate,
+            StartDateTime = training.StartTime,
+            EndDateTime = training.EndTime,
+            Result = (TrainingResult)training.TrainingResult,
+            TrainingData = training.ExercisesData.Select(x => x.ToTrainingDataResponseDto()).ToList(),
+            TrainingTemplate = training.TrainingTemplate.ToTrainingTemplateResponseDto(),
+            PatientProfile = training.Patient.ToPatientInfoDto(),
+            SpecialistProfile = training.Specialist.ToSpecialistProfileResponseDto()
+        };
+    }
+
+    /// <summary>
+    /// Scheduled means a date is set and the training has neither started nor ended.
+    /// </summary>
+    public static bool IsScheduled(this Training training) => training.ScheduledDate != null && training.StartTime == null && training.EndTime == null;
+
+    /// <summary>
+    /// Started but not yet ended.
+    /// </summary>
+    public static bool IsRunning(this Training training) => training.StartTime != null && training.EndTime == null;
+
+    /// <summary>
+    /// Both times set; the scheduled date is not checked.
+    /// </summary>
+    public static bool IsFinished(this Training training) => training.StartTime != null && training.EndTime != null;
+}

@@ -1,0 +1,6 @@
+namespace WelreNo.CyleZo.API.Services;
+
+public interface ISystemCommandService
+{
+    Task<SystemCommandResult> Run(string command, CancellationToken cancellationToken);
+}

@@ -1,0 +1,9 @@
+namespace WelreNo.CyleZo.API.Services;
+
+public sealed record SystemCommandResult
+{
+    public string Output { get; init; } = "";
+    public string Error { get; init; } = "";
+    public int ExitCode { get; init; }
+    public bool Success { get; init; }
+}

@@ -1,0 +1,5 @@
+namespace WelreNo.CyleZo.API.Templates;
+
+public partial class TemplateStore : ITemplateStore
+{
+}
