@@ -9,6 +9,31 @@ namespace WelreNo.CyleZo.API.Configuration
     public static class ApiVersioning
     {
         /// <summary>
+        /// Reads the version from the "api-version" query parameter or header. A request without
+        /// one gets the newest version that serves its route; both appear in the responses'
+        /// api-supported-versions header.
+        /// </summary>
+        public static IServiceCollection AddCyleZoApiVersioning(this IServiceCollection services)
+        {
+            services.AddApiVersioning(o =>
+                {
+                    o.DefaultApiVersion = new ApiVersion(1);
+                    o.AssumeDefaultVersionWhenUnspecified = true;
+                    o.ApiVersionSelector = new CurrentImplementationApiVersionSelector(o);
+                    o.ReportApiVersions = true;
+                    o.ApiVersionReader = new ApiVersionReader(new IApiVersionReader[]
+                    {
+                        new QueryStringApiVersionReader("api-version"),
+                        new HeaderApiVersionReader("api-version")
+                    });
+                })
+                .AddMvc()
+                .AddApiExplorer(o => o.GroupNameFormat = "'v'VVV");
+
+            return services;
+        }
+
+        /// <summary>
         /// Combines several readers, so the version can come from the query string or a header.
         /// </summary>
         private class ApiVersionReader : IApiVersionReader

@@ -4,7 +4,7 @@ using FluentValidation;
 
 namespace WelreNo.CyleZo.API.PipelineBehaviors
 {
-    using Mediator;
+    using global::Mediator;
 
     /// <summary>
     /// Runs every registered validator for the request before the handler; any failure
@@ -21,8 +21,8 @@ namespace WelreNo.CyleZo.API.PipelineBehaviors
             _validators = validators ?? throw new ArgumentNullException(nameof(validators));
         }
 
-        public ValueTask<TResponse> Handle(TRequest request, CancellationToken cancellationToken,
-            MessageHandlerDelegate<TRequest, TResponse> next)
+        public ValueTask<TResponse> Handle(TRequest request,
+            MessageHandlerDelegate<TRequest, TResponse> next, CancellationToken cancellationToken)
         {
             // With no validators the request goes straight to the handler without allocating a
             // result.
