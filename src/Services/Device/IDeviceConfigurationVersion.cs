@@ -6,7 +6,7 @@ namespace WelreNo.CyleZo.API.Services.Device
     public interface IDeviceConfigurationVersion
     {
         string CurrentVersion { get; }
-        string AvailableVersion { get; }
+        string? AvailableVersion { get; }
 
         bool IsMaintenanceFlashDriveConnected { get; }
     }

@@ -1,0 +1,8 @@
+namespace WelreNo.CyleZo.API.Services.WiFiManager
+{
+    public enum WiFiNetworkMode
+    {
+        Infrastructure,
+        AdHoc
+    }
+}
