@@ -1,0 +1,10 @@
+namespace WelreNo.CyleZo.API.DTO.v0;
+
+/// <summary>
+/// Request body of PATCH /conversations/{conversationId}/messages and POST
+/// /conversations/with-user/{userProfileId}. Bound only: the raw request goes to the old API, so no member is
+/// declared.
+/// </summary>
+public class ChatMessageCreateDTO
+{
+}

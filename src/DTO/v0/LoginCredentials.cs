@@ -1,0 +1,8 @@
+namespace WelreNo.CyleZo.API.DTO.v0;
+
+/// <summary>
+/// Request body of POST /login. Bound only: the raw request goes to the old API, so no member is declared.
+/// </summary>
+public class LoginCredentials
+{
+}
