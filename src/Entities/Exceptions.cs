@@ -1,4 +1,4 @@
-using WelreNo.CyleZo.API.Configuration.Database;
+using WelreNo.CyleZo.API.Options;
 
 namespace WelreNo.CyleZo.API.Entities;
 

@@ -1,3 +1,4 @@
+#nullable disable
 namespace WelreNo.CyleZo.API.Entities.Models
 {
     /// <summary>

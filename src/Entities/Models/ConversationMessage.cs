@@ -1,3 +1,4 @@
+#nullable disable
 using WelreNo.CyleZo.API.Entities.Models.Enums;
 
 namespace WelreNo.CyleZo.API.Entities.Models

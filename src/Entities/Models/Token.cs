@@ -1,3 +1,4 @@
+#nullable disable
 using System;
 
 namespace WelreNo.CyleZo.API.Entities.Models

@@ -1,3 +1,4 @@
+#nullable disable
 using System.Collections.Generic;
 
 namespace WelreNo.CyleZo.API.Entities.Models

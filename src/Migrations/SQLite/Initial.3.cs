@@ -17,6 +17,7 @@ namespace WelreNo.CyleZo.API.Migrations.SQLite
         {
             public OperationBuilder<AddColumnOperation> PatientId { get; init; }
             public OperationBuilder<AddColumnOperation> LeadSpecialistId { get; init; }
+            public OperationBuilder<AddColumnOperation> IsActive { get; init; }
         }
 
         private sealed class PatientSpecialistFavoriteTrainingTemplateColumns

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using WelreNo.CyleZo.API.Attributes;
 using WelreNo.CyleZo.API.Entities.Configuration.Common;

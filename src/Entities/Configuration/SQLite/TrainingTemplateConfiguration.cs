@@ -2,6 +2,7 @@ using WelreNo.CyleZo.API.Attributes;
 using WelreNo.CyleZo.API.Entities.Configuration.Common;
 using WelreNo.CyleZo.API.Entities.Models;
 using WelreNo.CyleZo.API.Entities.Models.Enums;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 
 namespace WelreNo.CyleZo.API.Entities.Configuration.SQLite;
