@@ -1,12 +1,8 @@
-using CyleZo.Api.DTO.v1;
-using WelreNo.CyleZo.API.Models;
-using FluentResults;
-using FluentValidation;
-using Mediator;
+using WelreNo.CyleZo.API.Messaging;
 
 namespace WelreNo.CyleZo.API.Commands;
 
 /// <summary>
 /// Command tworzący przykładowe dane obiektu, specjalisty i pacjenta do testów.
 /// </summary>
-public record AddFacilitySpecialistPatientInformationMockData : ICommand<Result>;
+public record AddFacilitySpecialistPatientInformationMockData(Guid UserProfileId) : ICommand;

@@ -1,9 +1,8 @@
-using FluentResults;
-using Mediator;
+using WelreNo.CyleZo.API.Messaging;
 
 namespace WelreNo.CyleZo.API.Commands;
 
 /// <summary>
 /// Command tworzący dane przykładowe do testów.
 /// </summary>
-public record AddPatientCardResponsePatientMockData : ICommand<Result>;
+public record AddPatientCardResponsePatientMockData(Guid Id) : ICommand;

@@ -3,7 +3,6 @@ using WelreNo.CyleZo.API.Extensions;
 using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Mocks;
 using FluentResults;
-using Mediator;
 using Microsoft.AspNetCore.Http;
 
 namespace WelreNo.CyleZo.API.Commands;

@@ -1,5 +1,5 @@
-using FluentResults;
-using Mediator;
+using WelreNo.CyleZo.API.Messaging;
+using WelreNo.CyleZo.API.Queries;
 
 namespace WelreNo.CyleZo.API.Commands;
 
@@ -7,4 +7,4 @@ namespace WelreNo.CyleZo.API.Commands;
 /// <summary>
 /// Command uzupełniający przykładowe imiona i nazwiska specjalistów w treningach
 /// </summary>
-public record AddTrainingSpecialistMockNameAndSurname : ICommand<Result>;
+public record AddTrainingSpecialistMockNameAndSurname(NameAndSurname? NameAndSurname) : ICommand;

@@ -4,7 +4,7 @@ using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Mocks;
 using WelreNo.CyleZo.API.Queries;
 using FluentResults;
-using Mediator;
+using IMediator = global::Mediator.IMediator;
 using Microsoft.AspNetCore.Http;
 
 namespace WelreNo.CyleZo.API.Commands;

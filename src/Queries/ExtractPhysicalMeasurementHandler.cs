@@ -26,6 +26,6 @@ public sealed class ExtractPhysicalMeasurementHandler : IQueryHandler<ExtractPhy
         // request DTO unchanged.
         var patientCardId = await _userProfileIdConverter.ToPatientCardIdAsync(request.UserProfileId, cancellationToken);
 
-        return new ExtractPhysicalMeasurementResponse(patientCardId, request.Dto.PatientCard.Measurements).ToResult();
+        return new ExtractPhysicalMeasurementResponse(patientCardId, request.Dto.PatientCard?.Measurements).ToResult();
     }
 }

@@ -75,7 +75,7 @@ public static class StandIns
 
         if (route.StartsWith("/files/"))
         {
-            await WriteAsync(context.Response, 200, "application/octet-stream", Encoding.UTF8.GetBytes(path));
+            await WriteAsync(context.Response, 200, "application/octet-stream", Encoding.UTF8.GetBytes(path + request.QueryString));
             return;
         }
 

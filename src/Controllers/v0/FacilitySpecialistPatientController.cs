@@ -137,7 +137,7 @@ namespace WelreNo.CyleZo.API.Controllers.v0
                     // The result is written straight to the response because the action returns
                     // Task and has no IActionResult to return. The early return then skips the
                     // profile refresh.
-                    await HttpContext.Response.WriteObjectResultAsync(UnprocessableEntity(error));
+                    await HttpContext.Response.WriteObjectResultAsync(error);
                     return;
                 }
             }

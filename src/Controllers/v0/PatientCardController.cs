@@ -6,7 +6,7 @@ namespace WelreNo.CyleZo.API.Controllers.v0
     using WelreNo.CyleZo.API.Extensions;
     using WelreNo.CyleZo.API.Queries;
     using WelreNo.CyleZo.API.Validation;
-    using Mediator;
+    using global::Mediator;
     using Microsoft.AspNetCore.Mvc;
     using System.ComponentModel.DataAnnotations;
     

@@ -3,7 +3,7 @@ namespace WelreNo.CyleZo.API.Controllers.v0
     using Asp.Versioning;
     using WelreNo.CyleZo.API.Commands;
     using WelreNo.CyleZo.API.DTO.v0;
-    using Mediator;
+    using global::Mediator;
     using Microsoft.AspNetCore.Mvc;
     using System.ComponentModel.DataAnnotations;
     

@@ -2,7 +2,7 @@ namespace WelreNo.CyleZo.API.Controllers.v0
 {
     using Asp.Versioning;
     using WelreNo.CyleZo.API.Commands;
-    using Mediator;
+    using global::Mediator;
     using Microsoft.AspNetCore.Mvc;
     
     /// <summary>

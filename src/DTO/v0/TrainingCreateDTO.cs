@@ -1,3 +1,5 @@
+// Written without nullable annotations: a member without [Required] is optional, as in the old API.
+#nullable disable
 using System;
 using System.Text;
 using System.Text.Json;

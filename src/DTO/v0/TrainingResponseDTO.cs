@@ -56,6 +56,12 @@ namespace WelreNo.CyleZo.API.DTO.v0
         public List<TrainingDataResponseDTO> TrainingData { get; set; }
         
         /// <summary>
+        /// The old API's other fields, kept when the mock-data command rewrites a training answer.
+        /// </summary>
+        [JsonExtensionData]
+        public Dictionary<string, JsonElement> ExtensionData { get; set; }
+        
+        /// <summary>
         /// Returns the string presentation of the object
         /// </summary>
         /// <returns>String presentation of the object</returns>
