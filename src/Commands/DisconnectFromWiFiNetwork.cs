@@ -1,9 +1,8 @@
-using FluentResults;
-using Mediator;
+using WelreNo.CyleZo.API.Messaging;
 
 namespace WelreNo.CyleZo.API.Commands;
 
 /// <summary>
 /// Command do rozłączenia urządzenia od bieżącej sieci WiFi
 /// </summary>
-public record DisconnectFromWiFiNetwork : ICommand<Result>;
+public sealed record DisconnectFromWiFiNetwork(string Ssid) : ICommand;

@@ -5,8 +5,8 @@ using FluentResults;
 namespace WelreNo.CyleZo.API.Commands;
 
 /// <summary>
-/// Asks the device update service to restart the device. It reports success once the call returns,
-/// and any exception propagates.
+/// Asks the device update service to restart the device and returns its Result; any exception
+/// propagates.
 /// </summary>
 public sealed class RestartAfterDeviceUpdateHandler : ICommandHandler<RestartAfterDeviceUpdate>
 {
@@ -19,7 +19,6 @@ public sealed class RestartAfterDeviceUpdateHandler : ICommandHandler<RestartAft
 
     public async ValueTask<Result> Handle(RestartAfterDeviceUpdate request, CancellationToken cancellationToken)
     {
-        await _deviceUpdateService.RestartDeviceAsync(cancellationToken);
-        return Result.Ok();
+        return await _deviceUpdateService.RestartDeviceAsync(cancellationToken);
     }
 }

@@ -21,9 +21,7 @@ public sealed class StartDeviceUpdateHandler : ICommandHandler<StartDeviceUpdate
         StartDeviceUpdate request,
         CancellationToken cancellationToken)
     {
-        // Returns Ok once the service call completes; an exception from it is not turned into a
-        // failed Result.
-        await _deviceUpdateService.StartUpdateAsync(cancellationToken);
-        return Result.Ok();
+        // Returns the service's Result; an exception from it is not turned into a failed Result.
+        return await _deviceUpdateService.StartUpdateAsync(cancellationToken);
     }
 }

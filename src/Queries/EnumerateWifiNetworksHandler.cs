@@ -5,8 +5,6 @@ using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Services.WiFiManager;
 using FluentResults;
 
-using Mediator;
-
 using System.Linq;
 
 namespace WelreNo.CyleZo.API.Queries;

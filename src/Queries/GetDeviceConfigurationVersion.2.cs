@@ -2,7 +2,6 @@ using WelreNo.CyleZo.API.DTO.v1.Response;
 using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Services.Device;
 using FluentResults;
-using Mediator;
 using Microsoft.AspNetCore.Mvc;
 
 namespace WelreNo.CyleZo.API.Queries;

@@ -2,7 +2,6 @@ using WelreNo.CyleZo.API.DTO.v1.Response;
 using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Services.WiFiManager;
 using FluentResults;
-using Mediator;
 
 namespace WelreNo.CyleZo.API.Queries;
 public sealed record GetWiFiStatus : IQuery<WiFiStatusResponseDto>;
@@ -16,8 +15,7 @@ public sealed class GetWiFiStatusHandler : IQueryHandler<GetWiFiStatus, WiFiStat
     /// </summary>
     public async ValueTask<Result<WiFiStatusResponseDto>> Handle(GetWiFiStatus request, CancellationToken cancellationToken)
     {
-        var response = new WiFiStatusResponseDto();
-        response.Connected = await _wifiManager.GetWifiStatus(cancellationToken);
+        var response = new WiFiStatusResponseDto { Connected = await _wifiManager.GetWifiStatus(cancellationToken) };
 
         return response.ToResult();
     }
