@@ -18,40 +18,43 @@ public static class ApiPassthrough
 		{
 			// Lets the body be read again after model binding, so it can be forwarded.
 			context.Request.EnableBuffering();
-			// Runs when headers are sent, that is when the buffered answer is copied below.
+			// Registered before EnableResponseEdition; both callbacks run when headers are sent.
 			context.Response.UpdateSessionCookiePath();
-			var (resp, tempsrc, orig) = context.Response.EnableResponseEdition();
-			try
-			{
-				await next(context);
-			}
-			finally
-			{
-				// Restores the real stream even if the pipeline fails, so the error answer is not lost
-				// into the buffer.
-				resp.Body = orig;
-			}
-			// Copied after the pipeline rather than from an OnStarting callback: a server may hold the
-			// client back until those callbacks end (the test server does), and then a copy larger than
-			// its buffer never finishes.
-			tempsrc.Seek(0, SeekOrigin.Begin);
-			await tempsrc.CopyToAsync(orig);
+			context.Response.EnableResponseEdition();
+			await next(context);
 		});
 
 		return app;
 	}
 
 	/// <summary>
-	/// Holds the response in memory; UseApiPassthrough copies it to the real stream.
+	/// Holds the response in memory until headers start, then copies it to the real stream.
 	/// </summary>
-	private static ResponseEditionData EnableResponseEdition(this HttpResponse response)
+	private static HttpResponse EnableResponseEdition(this HttpResponse response)
 	{
 		var tempStream = new MemoryStream();
 		// The buffer is disposed with the response, not here.
 		response.RegisterForDispose(tempStream);
 		var originalStream = response.Body;
 		response.Body = tempStream;
-		return new ResponseEditionData(response, tempStream, originalStream);
+		response.OnStarting(async x =>
+		{
+			var (resp, tempsrc, orig) = (ResponseEditionData)x;
+			try
+			{
+				// Rewind; writes left the position at the end.
+				tempsrc.Seek(0, SeekOrigin.Begin);
+				await tempsrc.CopyToAsync(orig);
+			}
+			finally
+			{
+				// Restores the real stream even if the copy fails, so later writes are not lost
+				// into the buffer.
+				resp.Body = orig;
+			}
+		}, new ResponseEditionData(response, tempStream, originalStream));
+
+		return response;
 	}
 
 	private static HttpResponse UpdateSessionCookiePath(this HttpResponse response)

@@ -42,6 +42,16 @@ public class CyleZoApiFactory : WebApplicationFactory<Program>
 }
 
 /// <summary>
+/// The program on Kestrel, the server it runs on: the test server holds an answer back until the
+/// program's start-of-answer callbacks end, and the program writes its buffered answer from one, so
+/// an answer larger than the test server's buffer never arrives there.
+/// </summary>
+public class KestrelApiFactory : CyleZoApiFactory
+{
+    public KestrelApiFactory() => UseKestrel(0);
+}
+
+/// <summary>
 /// The program as it runs outside Development.
 /// </summary>
 public class ProductionApiFactory : CyleZoApiFactory

@@ -35,7 +35,8 @@ public class FoundationTests : IClassFixture<CyleZoApiFactory>, IClassFixture<Pr
     [InlineData("v1", "API for CyleZo web application.")]
     public async Task SwaggerServesADocumentPerVersion(string version, string description)
     {
-        var client = _development.CreateClient();
+        using var kestrel = new KestrelApiFactory();
+        var client = kestrel.CreateClient();
 
         var document = await (await client.GetAsync($"/swagger/{version}/swagger.json")).JsonAsync();
 

@@ -3,7 +3,6 @@ using System.Net.Http.Json;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
-using Microsoft.AspNetCore.Mvc.Testing;
 using WelreNo.CyleZo.Stubs;
 
 namespace WelreNo.CyleZo.API.Tests;
@@ -15,7 +14,8 @@ public class PassThroughTests(StandInsFixture standIns)
     public async Task EveryV0ActionReachesTheOldApiAsSentAndItsAnswerComesBack()
     {
         using var factory = standIns.CreateFactory();
-        var client = factory.CreateClient(new WebApplicationFactoryClientOptions { HandleCookies = false });
+        factory.StartServer();
+        using var client = new HttpClient(new HttpClientHandler { UseCookies = false }) { BaseAddress = factory.ClientOptions.BaseAddress };
         var document = await (await client.GetAsync("/swagger/v0/swagger.json")).JsonAsync();
         var schemas = document.GetProperty("components").GetProperty("schemas");
         var expected = new List<string>();

@@ -40,7 +40,7 @@ public sealed class StandInsFixture : IAsyncLifetime
     /// </summary>
     public CyleZoApiFactory CreateFactory() => new StandInsApiFactory(this);
 
-    private sealed class StandInsApiFactory(StandInsFixture standIns) : CyleZoApiFactory
+    private sealed class StandInsApiFactory(StandInsFixture standIns) : KestrelApiFactory
     {
         protected override IDictionary<string, string?> Settings => new Dictionary<string, string?>
         {
