@@ -16,7 +16,7 @@ namespace WelreNo.CyleZo.API.Abstractions
     /// Data access over one DbSet; the set itself is the queryable, so EF's async LINQ works on
     /// the repository directly. Changes are saved by the unit of work.
     /// </summary>
-    internal class Repository<TEntity> : IRepository<TEntity> where TEntity : BaseEntity
+    internal class Repository<TEntity> : IRepository<TEntity>, IAsyncEnumerable<TEntity> where TEntity : BaseEntity
     {
         private readonly DbSet<TEntity> _set;
 
@@ -30,6 +30,8 @@ namespace WelreNo.CyleZo.API.Abstractions
         public IQueryProvider Provider => ((IQueryable<TEntity>)_set).Provider;
         public IEnumerator<TEntity> GetEnumerator() => ((IEnumerable<TEntity>)_set).GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public IAsyncEnumerator<TEntity> GetAsyncEnumerator(CancellationToken cancellationToken = default) =>
+            ((IAsyncEnumerable<TEntity>)_set).GetAsyncEnumerator(cancellationToken);
 
         public IQueryable<TEntity> Get() => _set;
 

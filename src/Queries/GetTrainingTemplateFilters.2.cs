@@ -3,7 +3,6 @@ using WelreNo.CyleZo.API.DTO.v1.Response;
 using WelreNo.CyleZo.API.Entities.Models;
 using WelreNo.CyleZo.API.Messaging;
 using FluentResults;
-using Mediator;
 using Microsoft.EntityFrameworkCore;
 
 using PayloadBodyPart = WelreNo.CyleZo.API.DTO.v1.Response.BodyPartResponseDto;

@@ -5,7 +5,6 @@ using WelreNo.CyleZo.API.Entities.Models;
 using WelreNo.CyleZo.API.Extensions;
 using WelreNo.CyleZo.API.Messaging;
 using FluentResults;
-using Mediator;
 using Microsoft.EntityFrameworkCore;
 using System.Linq.Expressions;
 
