@@ -110,12 +110,12 @@ public sealed class CreatePatientHandler :
             return Result.Fail(new UnauthorizedUserError());
 
         // The type must be worked out before the request is replaced below, because afterwards
-        // request is never null. No request gives Anonymous, a request without email gives Fake,
-        // and anything else gives Normal.
+        // request is never null. No request gives Anonymous, a request without email gives
+        // Stationary, and anything else gives Telemedicine.
         var patientType =
             request is null ? PatientTypeDto.Anonymous :
-            request.Email is null ? PatientTypeDto.Fake :
-            PatientTypeDto.Normal;
+            request.Email is null ? PatientTypeDto.Stationary :
+            PatientTypeDto.Telemedicine;
 
         // Anonymous patients get placeholder data and an empty diagnosis, so the ICD-10 step
         // further down has no id and is skipped.

@@ -1,5 +1,5 @@
 using WelreNo.CyleZo.API.DTO.v1.Response;
-using WelreNo.CyleZo.API.Entities.Enums;
+using WelreNo.CyleZo.API.Entities.Models.Enums;
 using WelreNo.CyleZo.API.Entities.Models;
 using WelreNo.CyleZo.API.Session.Claims;
 
@@ -23,9 +23,10 @@ public static class UserExtensions
                         ? DTO.v1.Common.RoleGroupDto.Owner
                         : sessionClaims.Facility.Specialist.Any()
                           ? DTO.v1.Common.RoleGroupDto.Specialist
-                          : DTO.v1.Common.RoleGroupDto.User,
-            TwoFactorAuthenticationDto = user.TwoFactorAuthentication ? DTO.v1.Common.TwoFactorAuthenticationDto.Enable : DTO.v1.Common.TwoFactorAuthenticationDto.Disable,
-            UserProfile = user.ToUserProfileInfoResponse()
+                          : DTO.v1.Common.RoleGroupDto.Patient,
+            TwoFactorAuthenticationDto = user.TwoFactorAuthentication ? DTO.v1.Common.TwoFactorAuthenticationDto.Enabled : DTO.v1.Common.TwoFactorAuthenticationDto.Disabled,
+            UserProfile = user.ToUserProfileInfoResponse(),
+            CreateDate = user.CreationDate
         };
 
     /// <summary>
@@ -42,6 +43,7 @@ public static class UserExtensions
             CreateDate = user.CreationDate.UtcDateTime,
             Gender = user.Gender.ToGenderDto(),
             Phone = user.PhoneNumber,
+            IdentificationCode = "",
             Archived = user.Archived,
             Anonymous = user.Anonymous,
             Enabled = user.Enabled,

@@ -9,7 +9,6 @@ using WelreNo.CyleZo.API.Services.Device;
 using WelreNo.CyleZo.API.Session;
 using WelreNo.CyleZo.API.Session.Claims;
 using FluentResults;
-using Mediator;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
 using System;
@@ -36,7 +35,7 @@ public class GetCurrentUserHandler : IQueryHandler<GetCurrentUser, UserInfoRespo
         // With no session claims there is no user id to look up, so the handler returns an
         // unauthorized error.
         if (sessionClaims is null) {
-            return new UnauthorizedUserError().ToResult();
+            return Result.Fail(new UnauthorizedUserError());
         }
 
         // The include set comes from the DTO's own extension method, so the entity is loaded with
@@ -46,7 +45,7 @@ public class GetCurrentUserHandler : IQueryHandler<GetCurrentUser, UserInfoRespo
         // The claims are passed to the mapping along with the entity. A user missing from the
         // store yields a not-found error naming the uuid from the claims.
         return user is not null
-            ? user.ToUserInfoResponse(sessionClaims).ToResult()
-            : new UserIdNotFoundError(sessionClaims.UserId.Uuid).ToResult();
+            ? Result.Ok(user.ToUserInfoResponse(sessionClaims))
+            : Result.Fail(new UserIdNotFoundError(sessionClaims.UserId.Uuid));
     }
 }

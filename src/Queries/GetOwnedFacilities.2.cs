@@ -4,15 +4,11 @@ using WelreNo.CyleZo.API.DTO.v1.Response;
 using WelreNo.CyleZo.API.Entities.Models;
 using WelreNo.CyleZo.API.Errors;
 using WelreNo.CyleZo.API.Extensions;
-using WelreNo.CyleZo.API.Extensions.Session.V1;
 using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Session;
-using Mediator;
 using Microsoft.AspNetCore.Mvc;
 
 namespace WelreNo.CyleZo.API.Queries;
-
-public sealed record GetOwnedFacilities : IQuery<PagedPayloadDto<FacilityInfoResponseDto>>;
 
 public sealed class GetOwnedFacilitiesHandler : IQueryHandler<GetOwnedFacilities, PagedPayloadDto<FacilityInfoResponseDto>>
 {

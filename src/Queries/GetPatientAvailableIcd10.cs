@@ -3,11 +3,9 @@ using WelreNo.CyleZo.API.DTO.v1.Response;
 using WelreNo.CyleZo.API.Entities.Models;
 using WelreNo.CyleZo.API.Errors;
 using WelreNo.CyleZo.API.Extensions;
-using WelreNo.CyleZo.API.Extensions.Session.V1;
 using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Session;
 using FluentResults;
-using Mediator;
 using Microsoft.EntityFrameworkCore;
 
 namespace WelreNo.CyleZo.API.Queries;

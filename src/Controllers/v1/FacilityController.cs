@@ -250,7 +250,7 @@ public class FacilityController : ControllerBase
         var result = await _mediator.Send(new CreatePatient(facilityId, body), cancellationToken);
 
         if (result.IsSuccess)
-            return CreatedAtAction(nameof(PatientController.Get), nameof(PatientController).Replace("Controller", ""), new { id = result.Value.Id }, result.Value);
+            return CreatedAtAction(nameof(PatientController.Get), nameof(PatientController).Replace("Controller", ""), new { userProfileId = result.Value.Id }, result.Value);
 
         if (result.HasValidationError(out var validationError))
             return validationError;
