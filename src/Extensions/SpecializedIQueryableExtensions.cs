@@ -1,5 +1,7 @@
 using System.Linq;
+using WelreNo.CyleZo.API.DTO.v1.Filters;
 using WelreNo.CyleZo.API.Entities.Models;
+using WelreNo.CyleZo.API.Entities.Models.Enums;
 using Microsoft.EntityFrameworkCore;
 
 namespace WelreNo.CyleZo.API.Extensions;
@@ -47,6 +49,17 @@ public static class SpecializedIQueryableExtensions
     /// </summary>
     public static IQueryable<Patient> AddIncludeForPatientResponseDto(this IQueryable<Patient> query) =>
         query.Include(x => x.UserFacility.User);
+
+    /// <summary>
+    /// Keeps the patients whose name or surname holds every search word, and of the given type.
+    /// </summary>
+    public static IQueryable<Patient> Filter(this IQueryable<Patient> query, List<string>? searchContent, PatientFilterType? patientFilterType)
+    {
+        foreach (var word in searchContent ?? [])
+            query = query.Where(x => x.UserFacility.User.Name.Contains(word) || x.UserFacility.User.Surname.Contains(word));
+
+        return patientFilterType is { } type ? query.Where(x => x.PatientType == (PatientType)type) : query;
+    }
 
     public static IQueryable<Specialist> AddIncludeForSpecialistProfileResponseDto(this IQueryable<Specialist> query) =>
         query.Include(x => x.UserFacility.User);

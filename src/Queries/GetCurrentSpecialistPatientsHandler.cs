@@ -8,7 +8,6 @@ using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Services.Device;
 using WelreNo.CyleZo.API.Session;
 using FluentResults;
-using Mediator;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
 using System;
@@ -17,8 +16,7 @@ using Microsoft.AspNetCore.Authorization;
 namespace WelreNo.CyleZo.API.Queries;
 
 /// <summary>
-/// Lists the patients tied to the specialist in the current session, returned as a single page so
-/// the paging block always reports the whole set.
+/// Lists the patients tied to the specialist in the current session, one page at a time.
 /// </summary>
 public sealed class GetCurrentSpecialistPatientsHandler : IQueryHandler<GetCurrentSpecialistPatients, PagedPayloadDto<PatientResponseDto>> {
     private readonly IUuidRepository<Facility> _facilityRepository;
@@ -41,74 +39,32 @@ public sealed class GetCurrentSpecialistPatientsHandler : IQueryHandler<GetCurre
     }
 
     /// <summary>
-    /// Session claims are used without a null check here, unlike the current-user query, so this
-    /// handler relies on a session being present.
+    /// The specialist is the session user's specialist role in the facility; only the patients it
+    /// actively leads are listed.
     /// </summary>
     public async ValueTask<Result<PagedPayloadDto<PatientResponseDto>>> Handle(GetCurrentSpecialistPatients request, CancellationToken cancellationToken) {
         var sessionClaims = await _sessionStore.GetSessionClaimAsync(cancellationToken);
+        if (sessionClaims is null)
+            return Result.Fail(new UnauthorizedUserError());
 
-        // The specialist is found by the user-facility id from the session claims, and its
-        // sessions are loaded because the patient filter below reads them.
-        var specialist = await _specialistRepository.GetAsync(search => search
-            .Include(x => x.Sessions)
-            .Where(x => x.UserFacilityId == sessionClaims.UserFacilityId), cancellationToken);
+        if (await _facilityRepository.GetByIdAsync(request.FacilityId, cancellationToken) is null)
+            return Result.Fail(new FacilityIdNotFoundError(request.FacilityId));
 
-        // The first filter reads only the specialist's sessions and the session claims, not the
-        // patient row, so it either keeps every patient or none.
-        var patients = await _patientRepository.ListAsync(query => query
-            .Where(x => specialist.Sessions.Select(x => x.UserFacilityId).Contains(sessionClaims.UserFacilityId))
-            .Where(x => x.UserFacility.User.Id != sessionClaims.UserFacilityId)
-            .Include(x => x.UserFacility)
-            .ThenInclude(x => x.User)
-            .Include(x => x.UserFacility)
-            .ThenInclude(x => x.Facility)
-            .Include(x => x.UserFacility)
-            .ThenInclude(x => x.Roles)
-            .Include(x => x.UserIdentifiers)
-            .ThenInclude(x => x.Settings)
-            .Include(x => x.UserIdentifiers)
-            .ThenInclude(x => x.TrainingsSummaries)
-            .ThenInclude(x => x.Files)
-            .ThenInclude(x => x.Data)
-            .Include(x => x.Treatments)
-            .ThenInclude(x => x.SpecialistFacility.User)
-            .Include(x => x.Treatments)
-            .ThenInclude(x => x.SpecialistFacility.Specialist)
-            .Include(x => x.Treatments)
-            .ThenInclude(x => x.SpecialistFacility.UserFacility.User)
-            .Include(x => x.Treatments)
-            .ThenInclude(x => x.SpecialistFacility.UserFacility.Facility)
-            .Include(x => x.Treatments)
-            .ThenInclude(x => x.Sessions)
-            .ThenInclude(x => x.SpecialistSessions)
-            .ThenInclude(x => x.Specialist.UserFacility.User)
-            .Include(x => x.Treatments)
-            .ThenInclude(x => x.Sessions)
-            .ThenInclude(x => x.SpecialistSessions)
-            .ThenInclude(x => x.Specialist.UserFacility.Facility)
-            .Include(x => x.Treatments)
-            .ThenInclude(x => x.Sessions)
-            .ThenInclude(x => x.SpecialistSessions)
-            .ThenInclude(x => x.Specialist.UserFacility.Roles)
-            .Include(x => x.Treatments)
-            .ThenInclude(x => x.Sessions)
-            .ThenInclude(x => x.TrainingsSessions)
-            .ThenInclude(x => x.Files)
-            .ThenInclude(x => x.Data), cancellationToken);
+        if (!sessionClaims.HasAccessToFacility(request.FacilityId, Role.Specialist))
+            return Result.Fail(new UnauthorizedUserError());
 
-        // The patients are mapped to DTOs once and held in an array so that Length can serve as
-        // both page size and total.
-        var result = patients.Select(x => x.ToPatientInfoDto()).ToArray();
+        var specialist = await _specialistRepository
+            .Where(x => x.UserFacility.UserId == sessionClaims.UserId.Id && x.UserFacility.Facility.Uuid == request.FacilityId)
+            .FirstOrDefaultAsync(cancellationToken);
+        if (specialist is null)
+            return Result.Fail(new SpecialistIdNotFoundError(sessionClaims.UserId.Uuid));
 
-        // All matches come back in one page, so IsLastPage is always true and PageSize equals
-        // Total, for example 12 and 12. With no patients both are 0.
-        return new PagedPayloadDto<PatientResponseDto>() {
-            Data = result,
-            Paging = new PagingResponseDto() {
-                IsLastPage = true,
-                PageSize = result.Length,
-                Total = result.Length,
-            },
-        }.ToResult();
+        var page = await _patientRepository.AddIncludeForPatientResponseDto()
+            .Where(x => x.PatientLeadSpecialists.Any(l => l.IsActive && l.LeadSpecialistId == specialist.Id))
+            .Filter(request.Filter.SearchContent, request.Filter.PatientFilterType)
+            .OrderBy(x => x.Id)
+            .ToPagedPayloadAsync(request.Pageable, cancellationToken);
+
+        return Result.Ok(page.Select(x => x.ToPatientInfoDto()));
     }
 }
