@@ -1,6 +1,11 @@
+using WelreNo.CyleZo.API.Abstractions;
 using WelreNo.CyleZo.API.DTO.v1.Response;
 using WelreNo.CyleZo.API.Entities.Models;
+using WelreNo.CyleZo.API.Errors;
+using WelreNo.CyleZo.API.Session;
 using System.Linq;
+using FluentResults;
+using Microsoft.EntityFrameworkCore;
 
 namespace WelreNo.CyleZo.API.Extensions;
 
@@ -25,6 +30,23 @@ public static class TrainingExtensions
             PatientProfile = training.Patient.ToPatientInfoDto(),
             SpecialistProfile = training.Specialist.ToSpecialistProfileResponseDto()
         };
+    }
+
+    /// <summary>
+    /// Loads a training, with the given includes and its patient's facility, for a session that
+    /// holds one of the given roles in that facility; otherwise answers the error to report.
+    /// </summary>
+    public static async Task<Result<Training>> GetForSessionAsync(this IUuidRepository<Training> trainings, Guid trainingId,
+        ISessionStore sessionStore, Role role, Func<IQueryable<Training>, IQueryable<Training>> include, CancellationToken token)
+    {
+        var training = await trainings.GetByIdAsync(trainingId, q => include(q).Include(x => x.Patient.UserFacility.Facility), token);
+        if (training is null)
+            return Result.Fail(new TrainingIdNotFoundError(trainingId));
+
+        if (!await sessionStore.HasAccessToFacilityAsync(training.Patient.UserFacility.Facility.Uuid, role, token))
+            return Result.Fail(new UnauthorizedUserError());
+
+        return training;
     }
 
     /// <summary>

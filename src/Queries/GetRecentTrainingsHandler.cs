@@ -7,7 +7,6 @@ using WelreNo.CyleZo.API.Messaging;
 using WelreNo.CyleZo.API.Session;
 using WelreNo.CyleZo.API.Session.Claims;
 using FluentResults;
-using Mediator;
 using Microsoft.EntityFrameworkCore;
 
 namespace WelreNo.CyleZo.API.Queries;

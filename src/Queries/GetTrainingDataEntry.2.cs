@@ -9,18 +9,6 @@ using Microsoft.AspNetCore.Mvc;
 
 namespace WelreNo.CyleZo.API.Queries;
 
-public sealed class GetTrainingDataEntry : IQuery<Stream>
-{
-    [Required]
-    [FromRoute]
-    public required string TrainingId { get; init; }
-    
-    [Required]
-    [FromRoute]
-    public required string EntryId { get; init; }
-    
-}
-        
 public sealed class GetTrainingDataEntryHandler : IQueryHandler<GetTrainingDataEntry, Stream>
 {
     private readonly ITrainingStorageService _trainingStorageService;

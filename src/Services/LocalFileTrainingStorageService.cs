@@ -102,7 +102,8 @@ namespace WelreNo.CyleZo.API.Services
 
         /// <summary>
         /// Rejects entry ids that resolve outside the training directory, such as "../x" or
-        /// "sub/x". This throws ArgumentException instead of returning a failed Result.
+        /// "sub/x", and the commit marker's name. This throws ArgumentException instead of
+        /// returning a failed Result.
         /// </summary>
         private IFileInfo GetEntry(IDirectoryInfo directory, string entryId)
         {
@@ -111,7 +112,7 @@ namespace WelreNo.CyleZo.API.Services
             // comparison is ordinal.
             var directoryPath = Path.TrimEndingDirectorySeparator(directory.FullName);
             var entryDirectoryPath = entry.DirectoryName == null ? null : Path.TrimEndingDirectorySeparator(entry.DirectoryName);
-            if (!string.Equals(directoryPath, entryDirectoryPath, StringComparison.Ordinal))
+            if (!string.Equals(directoryPath, entryDirectoryPath, StringComparison.Ordinal) || entry.Name == TrainingDataCommitFileName)
             {
                 throw new ArgumentException("Invalid entry identifier", nameof(entryId));
             }

@@ -59,9 +59,9 @@ namespace WelreNo.CyleZo.API.Controllers.v1
         {
             Result<TrainingResponseDto> result = await _mediator.Send(
                 new CreateTraining(
-                    request.PatentId,
+                    request.PatientId,
                     request.TrainingTemplateId,
-                    request.ScheduletDate,
+                    request.ScheduledDate,
                     request.Comment
                 ), token
             );
@@ -211,10 +211,10 @@ namespace WelreNo.CyleZo.API.Controllers.v1
             Result<TrainingDataEntryResponseDto> result = await _mediator.Send(new PrepareTrainingDataEntry(trainingId, entryId), token);
 
             if (result.IsSuccess) {
-                // Only entryId is passed as a route value; trainingId is also in this route's
-                // template and is taken from the current request's ambient values, so the Location
-                // header points at this training's entry.
-                return CreatedAtAction(nameof(GetTrainingDataEntry), value: result.Value, routeValues: new { entryId = result.Value.Id });
+                // Both route values are passed: ambient values are not reused for another action,
+                // so the Location header points at this training's entry only when trainingId is
+                // given too.
+                return CreatedAtAction(nameof(GetTrainingDataEntry), value: result.Value, routeValues: new { trainingId, entryId = result.Value.Id });
             } else if (result.HasError<OutOfRangeEntryCountError>()) {
                 return result.ToBadRequest();
             } else if (result.HasError<TrainingAlreadyCommitedError>()) {

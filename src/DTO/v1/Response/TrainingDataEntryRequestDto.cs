@@ -2,7 +2,7 @@ using System.Text.Json.Serialization;
 
 namespace WelreNo.CyleZo.API.DTO.v1.Response
 {
-    public sealed record TrainingDataEntryRqeuestDto
+    public sealed record TrainingDataEntryRequestDto
     {
         [JsonPropertyName("ids")]
         required public string[] Ids { get; set; }
