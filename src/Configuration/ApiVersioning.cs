@@ -10,8 +10,8 @@ namespace WelreNo.CyleZo.API.Configuration
     {
         /// <summary>
         /// Reads the version from the "api-version" query parameter or header. A request without
-        /// one gets the newest version that serves its route; both appear in the responses'
-        /// api-supported-versions header.
+        /// one gets the oldest version its controller implements, so clients of the old API (v0)
+        /// need not send one; responses list the versions in the api-supported-versions header.
         /// </summary>
         public static IServiceCollection AddCyleZoApiVersioning(this IServiceCollection services)
         {
@@ -19,7 +19,7 @@ namespace WelreNo.CyleZo.API.Configuration
                 {
                     o.DefaultApiVersion = new ApiVersion(1);
                     o.AssumeDefaultVersionWhenUnspecified = true;
-                    o.ApiVersionSelector = new CurrentImplementationApiVersionSelector(o);
+                    o.ApiVersionSelector = new LowestImplementedApiVersionSelector(o);
                     o.ReportApiVersions = true;
                     o.ApiVersionReader = new ApiVersionReader(new IApiVersionReader[]
                     {

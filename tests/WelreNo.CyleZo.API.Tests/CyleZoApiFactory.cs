@@ -1,9 +1,7 @@
 using System.Net.Http.Json;
 using System.Text.Json;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
-using Microsoft.Extensions.DependencyInjection;
 
 namespace WelreNo.CyleZo.API.Tests;
 
@@ -25,33 +23,6 @@ public class CyleZoApiFactory : WebApplicationFactory<Program>
         builder.UseSetting("TrainingStorage:Directory", Path.Combine(DataDirectory, "trainings"));
         foreach (var (key, value) in Settings)
             builder.UseSetting(key, value);
-        builder.ConfigureServices(services => services.AddTransient<IStartupFilter, BufferedAnswers>());
-    }
-
-    /// <summary>
-    /// The test server hands an answer to the client only once its OnStarting callbacks have run, and
-    /// the program's pass-through buffering copies the whole body inside one: a body past the test
-    /// server's 64 KB pipe (the v1 Swagger document) would wait there forever. Kestrel does not.
-    /// </summary>
-    private sealed class BufferedAnswers : IStartupFilter
-    {
-        public Action<IApplicationBuilder> Configure(Action<IApplicationBuilder> next) => app =>
-        {
-            app.Use(async (context, nextMiddleware) =>
-            {
-                var body = context.Response.Body;
-                using var buffer = new MemoryStream();
-                context.Response.Body = buffer;
-                await nextMiddleware(context);
-                context.Response.Body = body;
-                // Starting runs the pass-through copy into our buffer, and it leaves that buffer as the body.
-                await context.Response.StartAsync();
-                context.Response.Body = body;
-                buffer.Position = 0;
-                await buffer.CopyToAsync(body);
-            });
-            next(app);
-        };
     }
 
     /// <summary>

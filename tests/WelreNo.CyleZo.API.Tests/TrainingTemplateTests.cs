@@ -12,9 +12,12 @@ public class TrainingTemplateTests(CyleZoApiFactory api) : IClassFixture<CyleZoA
         return client;
     }
 
+    // Unversioned, /training-templates is the older (v0) controller's route.
+    private static string V1(string route) => $"/training-templates{route}{(route.Contains('?') ? '&' : '?')}api-version=1";
+
     private static async Task<JsonElement> GetAsync(HttpClient client, string route)
     {
-        var response = await client.GetAsync($"/training-templates{route}");
+        var response = await client.GetAsync(V1(route));
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         return await response.JsonAsync();
     }
@@ -24,7 +27,7 @@ public class TrainingTemplateTests(CyleZoApiFactory api) : IClassFixture<CyleZoA
     {
         var client = api.CreateBrowser();
         foreach (var route in new[] { "", "/body-parts", "/packages", "/icd10-diagnosis", "/training-types", "/filters" })
-            Assert.Equal(HttpStatusCode.Unauthorized, (await client.GetAsync($"/training-templates{route}")).StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, (await client.GetAsync(V1(route))).StatusCode);
     }
 
     [Fact]
