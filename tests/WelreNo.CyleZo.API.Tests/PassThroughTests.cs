@@ -56,7 +56,7 @@ public class PassThroughTests(StandInsFixture standIns)
         }
 
         Assert.Empty(expected.Zip(received).Where(x => x.First != x.Second));
-        Assert.Equal(97, received.Count);
+        Assert.Equal(105, received.Count);
 
         var login = await client.PostAsJsonAsync("/login?api-version=0", new { username = "anna" });
         Assert.Matches("^SESSION=\\w+; Path=/; HttpOnly$", login.Headers.GetValues("Set-Cookie").Single());

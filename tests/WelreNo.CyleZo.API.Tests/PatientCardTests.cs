@@ -110,4 +110,15 @@ public sealed class PatientCardTests(StandInsFixture standIns) : IDisposable
     }
 
     private static JsonElement Left(JsonElement measurements) => measurements.GetProperty("left");
+
+    [Fact]
+    public async Task AFacilitysNameComesFromTheOldApisStatistics()
+    {
+        var facility = Guid.NewGuid();
+
+        var name = await _factory.CreateClient().GetFromJsonAsync<JsonElement>($"/facilities/{facility}/name");
+
+        Assert.Equal(facility, name.GetProperty("id").GetGuid());
+        Assert.Equal($"Facility {facility}", name.GetProperty("name").GetString());
+    }
 }
