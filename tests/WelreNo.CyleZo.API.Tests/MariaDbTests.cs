@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Net;
+using System.Net.Http.Json;
 using System.Net.Sockets;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
@@ -80,17 +81,37 @@ public sealed class MariaDbServer : IAsyncLifetime
 public class MariaDbTests(MariaDbServer server) : IClassFixture<MariaDbServer>
 {
     [Fact]
-    public async Task TheProgramMigratesAndServesMariaDb()
+    public async Task TheProgramStoresAndReadsAFacilityPatientAndTrainingOnMariaDb()
     {
         using var factory = new MariaDbApiFactory(server);
+        Guid template;
         using (var scope = factory.Services.CreateScope())
         {
             var db = scope.ServiceProvider.GetRequiredService<CyleZoDbContext>();
-            db.Database.Migrate();
             Assert.IsType<MariaDbContext>(db);
-            Assert.Equal(25, await db.TrainingTemplate.CountAsync());
-            Assert.Equal("Maintenance", (await db.Facility.SingleAsync()).Name);
+            db.Database.Migrate();
+            template = (await db.TrainingTemplate.OrderBy(x => x.Id).FirstAsync()).Uuid;
         }
+        var client = factory.CreateBrowser();
+
+        var (facilityId, _) = await Clinic.RegisterFacilityAsync(client);
+        var created = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", new
+        {
+            email = "jan@example.com", language = "en",
+            patientInfo = new { name = "Jan", surname = "Kowalski", gender = "male", diagnosis = new { goalOfPhysiotherapy = "Walk" } }
+        });
+        Assert.Equal(HttpStatusCode.Created, created.StatusCode);
+        var patientId = (await created.JsonAsync()).GetProperty("id").GetGuid();
+        var planned = await client.PostAsJsonAsync("/training?api-version=1", new
+        {
+            patientId, trainingTemplateId = template, scheduledDate = DateTimeOffset.Now.AddDays(1), comment = "Knee"
+        });
+        Assert.Equal(HttpStatusCode.Created, planned.StatusCode);
+
+        Assert.Equal("Clinic", (await (await client.GetAsync($"/facility/{facilityId}?api-version=1")).JsonAsync()).GetProperty("name").GetString());
+        Assert.Equal("Walk", (await (await client.GetAsync($"/patient/{patientId}?api-version=1")).JsonAsync()).GetProperty("goalOfPhysiotherapy").GetString());
+        var training = await (await client.GetAsync($"/training/{(await planned.JsonAsync()).GetProperty("id").GetGuid()}?api-version=1")).JsonAsync();
+        Assert.Equal(template, training.GetProperty("trainingTemplate").GetProperty("id").GetGuid());
     }
 
     private sealed class MariaDbApiFactory(MariaDbServer server) : CyleZoApiFactory
