@@ -13,32 +13,43 @@ using System.Threading.Tasks;
 namespace WelreNo.CyleZo.API.Abstractions
 {
     /// <summary>
-    /// Data access over one DbSet; the set itself is the queryable, so EF's async LINQ works on
-    /// the repository directly. Changes are saved by the unit of work.
+    /// One DbSet as the queryable itself, so EF's async LINQ works on a repository directly.
+    /// Changes are saved by the unit of work.
     /// </summary>
-    internal class Repository<TEntity> : IRepository<TEntity>, IAsyncEnumerable<TEntity> where TEntity : BaseEntity
+    internal abstract class DbSetQueryable<TEntity> : IQueryable<TEntity>, IAsyncEnumerable<TEntity> where TEntity : class
     {
-        private readonly DbSet<TEntity> _set;
+        protected readonly DbSet<TEntity> Set;
 
-        public Repository(CyleZoDbContext context)
+        protected DbSetQueryable(CyleZoDbContext context)
         {
-            _set = context.Set<TEntity>();
+            Set = context.Set<TEntity>();
         }
 
-        public Type ElementType => ((IQueryable<TEntity>)_set).ElementType;
-        public Expression Expression => ((IQueryable<TEntity>)_set).Expression;
-        public IQueryProvider Provider => ((IQueryable<TEntity>)_set).Provider;
-        public IEnumerator<TEntity> GetEnumerator() => ((IEnumerable<TEntity>)_set).GetEnumerator();
+        public Type ElementType => ((IQueryable<TEntity>)Set).ElementType;
+        public Expression Expression => ((IQueryable<TEntity>)Set).Expression;
+        public IQueryProvider Provider => ((IQueryable<TEntity>)Set).Provider;
+        public IEnumerator<TEntity> GetEnumerator() => ((IEnumerable<TEntity>)Set).GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         public IAsyncEnumerator<TEntity> GetAsyncEnumerator(CancellationToken cancellationToken = default) =>
-            ((IAsyncEnumerable<TEntity>)_set).GetAsyncEnumerator(cancellationToken);
+            ((IAsyncEnumerable<TEntity>)Set).GetAsyncEnumerator(cancellationToken);
 
-        public IQueryable<TEntity> Get() => _set;
+        public IQueryable<TEntity> Get() => Set;
 
-        public TEntity? GetById(uint id) => _set.Find(id);
+        public void Insert(TEntity entity) => Set.Add(entity);
+
+        public void Delete(TEntity entity) => Set.Remove(entity);
+    }
+
+    internal class Repository<TEntity> : DbSetQueryable<TEntity>, IRepository<TEntity> where TEntity : BaseEntity
+    {
+        public Repository(CyleZoDbContext context) : base(context)
+        {
+        }
+
+        public TEntity? GetById(uint id) => Set.Find(id);
 
         public TEntity? GetById(uint id, Func<IQueryable<TEntity>, IQueryable<TEntity>> include) =>
-            include(_set).SingleOrDefault(x => x.Id == id);
+            include(Set).SingleOrDefault(x => x.Id == id);
 
         public TEntity? GetById(IIdClaims id) => GetById(id.Id);
 
@@ -46,12 +57,12 @@ namespace WelreNo.CyleZo.API.Abstractions
             GetById(id.Id, include);
 
         public ValueTask<TEntity?> GetByIdAsync(uint id, CancellationToken token = default) =>
-            _set.FindAsync(new object[] { id }, token);
+            Set.FindAsync(new object[] { id }, token);
 
         public async ValueTask<TEntity?> GetByIdAsync(uint id,
             Func<IQueryable<TEntity>, IQueryable<TEntity>> include,
             CancellationToken token = default) =>
-            await include(_set).SingleOrDefaultAsync(x => x.Id == id, token);
+            await include(Set).SingleOrDefaultAsync(x => x.Id == id, token);
 
         public ValueTask<TEntity?> GetByIdAsync(IIdClaims id, CancellationToken token = default) =>
             GetByIdAsync(id.Id, token);
@@ -61,44 +72,25 @@ namespace WelreNo.CyleZo.API.Abstractions
             CancellationToken token = default) =>
             GetByIdAsync(id.Id, include, token);
 
-        public void Insert(TEntity entity) => _set.Add(entity);
-
-        public void Update(TEntity entity) => _set.Update(entity);
-
-        public void Delete(TEntity entity) => _set.Remove(entity);
+        public void Update(TEntity entity) => Set.Update(entity);
 
         public void Delete(uint id)
         {
-            var entity = _set.Find(id);
+            var entity = Set.Find(id);
 
             if (entity is not null)
-                _set.Remove(entity);
+                Set.Remove(entity);
         }
     }
 
     /// <summary>
-    /// The same wrapper for junction rows, which have no id of their own.
+    /// Junction rows, which have no id of their own.
     /// </summary>
-    internal class ManyToManyJunctionRepository<TEntity> : IManyToManyJunctionRepository<TEntity> where TEntity : class
+    internal class ManyToManyJunctionRepository<TEntity> : DbSetQueryable<TEntity>, IManyToManyJunctionRepository<TEntity> where TEntity : class
     {
-        private readonly DbSet<TEntity> _set;
-
-        public ManyToManyJunctionRepository(CyleZoDbContext context)
+        public ManyToManyJunctionRepository(CyleZoDbContext context) : base(context)
         {
-            _set = context.Set<TEntity>();
         }
-
-        public Type ElementType => ((IQueryable<TEntity>)_set).ElementType;
-        public Expression Expression => ((IQueryable<TEntity>)_set).Expression;
-        public IQueryProvider Provider => ((IQueryable<TEntity>)_set).Provider;
-        public IEnumerator<TEntity> GetEnumerator() => ((IEnumerable<TEntity>)_set).GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-
-        public IQueryable<TEntity> Get() => _set;
-
-        public void Insert(TEntity entity) => _set.Add(entity);
-
-        public void Delete(TEntity entity) => _set.Remove(entity);
     }
 
     internal sealed class DateTimeProvider : IDateTimeProvider
