@@ -32,4 +32,27 @@ public static class Clinic
 
         return (Guid.Parse(response.Headers.Location!.Segments.Last()), email);
     }
+
+    /// <summary>
+    /// The body of a request that creates a patient.
+    /// </summary>
+    public static object NewPatient(string? email = "jan@example.com", string language = "en", string name = "Jan", Guid? icd10 = null) => new
+    {
+        email, language,
+        patientInfo = new { name, surname = "Kowalski", gender = "male", diagnosis = new { diagnosisIcd10 = icd10, goalOfPhysiotherapy = "Walk" } }
+    };
+
+    /// <summary>
+    /// Plans a training for tomorrow and answers its path.
+    /// </summary>
+    public static async Task<string> PlanTrainingAsync(HttpClient client, Guid patientId, Guid trainingTemplateId)
+    {
+        var planned = await client.PostAsJsonAsync("/training?api-version=1", new
+        {
+            patientId, trainingTemplateId, scheduledDate = DateTimeOffset.Now.AddDays(1), comment = "Knee"
+        });
+        Assert.Equal(HttpStatusCode.Created, planned.StatusCode);
+
+        return $"/training/{(await planned.JsonAsync()).GetProperty("id").GetGuid()}";
+    }
 }

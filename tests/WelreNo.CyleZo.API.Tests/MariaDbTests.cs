@@ -95,22 +95,14 @@ public class MariaDbTests(MariaDbServer server) : IClassFixture<MariaDbServer>
         var client = factory.CreateBrowser();
 
         var (facilityId, _) = await Clinic.RegisterFacilityAsync(client);
-        var created = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", new
-        {
-            email = "jan@example.com", language = "en",
-            patientInfo = new { name = "Jan", surname = "Kowalski", gender = "male", diagnosis = new { goalOfPhysiotherapy = "Walk" } }
-        });
+        var created = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", Clinic.NewPatient());
         Assert.Equal(HttpStatusCode.Created, created.StatusCode);
         var patientId = (await created.JsonAsync()).GetProperty("id").GetGuid();
-        var planned = await client.PostAsJsonAsync("/training?api-version=1", new
-        {
-            patientId, trainingTemplateId = template, scheduledDate = DateTimeOffset.Now.AddDays(1), comment = "Knee"
-        });
-        Assert.Equal(HttpStatusCode.Created, planned.StatusCode);
+        var planned = await Clinic.PlanTrainingAsync(client, patientId, template);
 
         Assert.Equal("Clinic", (await (await client.GetAsync($"/facility/{facilityId}?api-version=1")).JsonAsync()).GetProperty("name").GetString());
         Assert.Equal("Walk", (await (await client.GetAsync($"/patient/{patientId}?api-version=1")).JsonAsync()).GetProperty("goalOfPhysiotherapy").GetString());
-        var training = await (await client.GetAsync($"/training/{(await planned.JsonAsync()).GetProperty("id").GetGuid()}?api-version=1")).JsonAsync();
+        var training = await (await client.GetAsync($"{planned}?api-version=1")).JsonAsync();
         Assert.Equal(template, training.GetProperty("trainingTemplate").GetProperty("id").GetGuid());
     }
 

@@ -9,19 +9,13 @@ public class PatientTests : IClassFixture<CyleZoApiFactory>
 
     public PatientTests(CyleZoApiFactory factory) => _factory = factory;
 
-    private static object NewPatient(string? email = "jan@example.com", string language = "en", string name = "Jan", Guid? icd10 = null) => new
-    {
-        email, language,
-        patientInfo = new { name, surname = "Kowalski", gender = "male", diagnosis = new { diagnosisIcd10 = icd10, goalOfPhysiotherapy = "Walk" } }
-    };
-
     [Fact]
     public async Task SpecialistCreatesListsReadsAndUpdatesAPatient()
     {
         var client = _factory.CreateBrowser();
         var (facilityId, _) = await Clinic.RegisterFacilityAsync(client);
 
-        var created = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", NewPatient());
+        var created = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", Clinic.NewPatient());
         Assert.Equal(HttpStatusCode.Created, created.StatusCode);
         var id = (await created.JsonAsync()).GetProperty("id").GetGuid();
         Assert.EndsWith($"/patient/{id}", created.Headers.Location!.AbsolutePath);
@@ -48,7 +42,7 @@ public class PatientTests : IClassFixture<CyleZoApiFactory>
 
         var anonymous = await client.PostAsync($"/facility/{facilityId}/patient/anonymous?api-version=1", null);
         Assert.Equal(HttpStatusCode.Created, anonymous.StatusCode);
-        var stationary = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", NewPatient(email: null, icd10: diagnosis));
+        var stationary = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", Clinic.NewPatient(email: null, icd10: diagnosis));
         Assert.Equal(HttpStatusCode.Created, stationary.StatusCode);
 
         var mine = await (await client.GetAsync($"/facility/{facilityId}/specialist/patients?api-version=1&pageSize=1")).JsonAsync();
@@ -63,11 +57,11 @@ public class PatientTests : IClassFixture<CyleZoApiFactory>
     {
         var owner = _factory.CreateBrowser();
         var (facilityId, _) = await Clinic.RegisterFacilityAsync(owner);
-        var id = (await (await owner.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", NewPatient())).JsonAsync()).GetProperty("id").GetGuid();
+        var id = (await (await owner.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", Clinic.NewPatient())).JsonAsync()).GetProperty("id").GetGuid();
         var stranger = _factory.CreateBrowser();
         await Clinic.RegisterFacilityAsync(stranger);
 
-        Assert.Equal(HttpStatusCode.Unauthorized, (await stranger.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", NewPatient())).StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, (await stranger.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", Clinic.NewPatient())).StatusCode);
         Assert.Equal(HttpStatusCode.Unauthorized, (await stranger.PostAsync($"/facility/{facilityId}/patient/anonymous?api-version=1", null)).StatusCode);
         Assert.Equal(HttpStatusCode.Unauthorized, (await stranger.GetAsync($"/facility/{facilityId}/patients?api-version=1")).StatusCode);
         Assert.Equal(HttpStatusCode.Unauthorized, (await stranger.GetAsync($"/facility/{facilityId}/specialist/patients?api-version=1")).StatusCode);
@@ -84,7 +78,7 @@ public class PatientTests : IClassFixture<CyleZoApiFactory>
         var client = _factory.CreateBrowser();
         var (facilityId, _) = await Clinic.RegisterFacilityAsync(client);
 
-        var response = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", NewPatient(email: "nope", language: "xx-nowhere", name: ""));
+        var response = await client.PostAsJsonAsync($"/facility/{facilityId}/patient?api-version=1", Clinic.NewPatient(email: "nope", language: "xx-nowhere", name: ""));
 
         Assert.Equal(HttpStatusCode.UnprocessableEntity, response.StatusCode);
         var errors = (await response.JsonAsync()).GetProperty("errors");

@@ -27,12 +27,7 @@ public class TrainingTests : IClassFixture<CyleZoApiFactory>
         var (facilityId, _) = await Clinic.RegisterFacilityAsync(client);
         var patient = await client.PostAsync($"/facility/{facilityId}/patient/anonymous?api-version=1", null);
         var patientId = (await patient.JsonAsync()).GetProperty("id").GetGuid();
-        var planned = await client.PostAsJsonAsync("/training?api-version=1", new
-        {
-            patientId, trainingTemplateId = (await TemplatesAsync())[0], scheduledDate = DateTimeOffset.Now.AddDays(1), comment = "Knee"
-        });
-        Assert.Equal(HttpStatusCode.Created, planned.StatusCode);
-        return (client, patientId, $"/training/{(await planned.JsonAsync()).GetProperty("id").GetGuid()}");
+        return (client, patientId, await Clinic.PlanTrainingAsync(client, patientId, (await TemplatesAsync())[0]));
     }
 
     private static ByteArrayContent Bytes(string text) =>
