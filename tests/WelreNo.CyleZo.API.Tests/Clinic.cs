@@ -43,7 +43,7 @@ public static class Clinic
     };
 
     /// <summary>
-    /// Plans a training for tomorrow and answers its path.
+    /// Plans a training for tomorrow and answers its path, read from the answer's location.
     /// </summary>
     public static async Task<string> PlanTrainingAsync(HttpClient client, Guid patientId, Guid trainingTemplateId)
     {
@@ -53,6 +53,6 @@ public static class Clinic
         });
         Assert.Equal(HttpStatusCode.Created, planned.StatusCode);
 
-        return $"/training/{(await planned.JsonAsync()).GetProperty("id").GetGuid()}";
+        return planned.Headers.Location!.AbsolutePath;
     }
 }

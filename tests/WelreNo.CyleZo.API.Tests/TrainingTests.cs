@@ -38,7 +38,9 @@ public class TrainingTests : IClassFixture<CyleZoApiFactory>
     {
         var (client, _, training) = await PlanAsync();
 
-        Assert.Equal("planned", (await (await client.GetAsync($"{training}?api-version=1")).JsonAsync()).GetProperty("trainingResult").GetString());
+        var planned = await (await client.GetAsync($"{training}?api-version=1")).JsonAsync();
+        Assert.Equal($"/training/{planned.GetProperty("id").GetGuid()}", training);
+        Assert.Equal("planned", planned.GetProperty("trainingResult").GetString());
         Assert.Equal(HttpStatusCode.NoContent, (await client.PatchAsync($"{training}/start?api-version=1", null)).StatusCode);
         Assert.Equal(HttpStatusCode.OK, (await client.PostAsJsonAsync($"{training}/entries?api-version=1", new { ids = new[] { "left", "right" } })).StatusCode);
         Assert.Equal(HttpStatusCode.Created, (await client.PostAsync($"{training}/entry/extra?api-version=1", null)).StatusCode);

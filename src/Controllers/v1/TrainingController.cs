@@ -30,7 +30,7 @@ namespace WelreNo.CyleZo.API.Controllers.v1
 
         [HttpGet]
         [Authorize]
-        [Route("{trainingId:guid}")]
+        [Route("{trainingId:guid}", Name = "GetTraining")]
         [Produces("application/json")]
         [ProducesResponseType(typeof (TrainingResponseDto), StatusCodes.Status200OK)]
         [ProducesResponseType(StatusCodes.Status400BadRequest)]
@@ -67,10 +67,10 @@ namespace WelreNo.CyleZo.API.Controllers.v1
             );
 
             if (result.IsSuccess) {
-                // The Location header is built from the "Get" action's route, so the route value
-                // name must stay trainingId to match "{trainingId:guid}" there; renaming either
-                // side breaks the 201 link.
-                return CreatedAtAction("Get", value: result.Value, routeValues: new { trainingId = result.Value.Id });
+                // The Location header is built from the route named "GetTraining" (the v0 controller
+                // has a "Get" action too), so the route value name must stay trainingId to match
+                // "{trainingId:guid}" there; renaming either side breaks the 201 link.
+                return CreatedAtRoute("GetTraining", value: result.Value, routeValues: new { trainingId = result.Value.Id });
             } else if (result.HasValidationError(out UnprocessableEntityObjectResult problems)) {
                 return problems;
             } else if (result.HasError<PatientIdNotFoundError>() || result.HasError<TrainingTemplateIdNotFoundError>()) {
