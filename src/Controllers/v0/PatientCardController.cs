@@ -202,9 +202,16 @@ namespace WelreNo.CyleZo.API.Controllers.v0
         {
             // The whole collection is sent at once, as a replacement of the stored areas.
             var updatePatientTreatmentAreasResult = await _mediator.Send(new UpdatePatientTreatmentAreas(patientCardId, treatmentAreas), cancellationToken);
-            // Value is read without checking IsSuccess first; in FluentResults, reading Value on a
-            // failed result throws, so a failure here surfaces as an exception and not as a status
-            // code.
+            // Failures are answered before Value is read; in FluentResults, reading Value on a
+            // failed result throws.
+            if (!updatePatientTreatmentAreasResult.IsSuccess)
+            {
+                if (updatePatientTreatmentAreasResult.HasValidationError(out var validationError))
+                {
+                    return validationError;
+                }
+                return StatusCode(500);
+            }
             if (updatePatientTreatmentAreasResult.Value.Created)
             {
                 // Only the first save returns 201 with a Location to GetPatientTreatmentAreas;
