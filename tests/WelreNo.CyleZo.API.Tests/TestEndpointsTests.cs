@@ -20,8 +20,11 @@ public class TestEndpointsTests(CyleZoApiFactory api) : IClassFixture<CyleZoApiF
     [Fact]
     public async Task UsersAreCreatedReadUpdatedAndDeleted()
     {
-        var client = api.CreateClient();
+        var client = api.CreateBrowser();
         var user = new { name = "Jan", surname = "Kowalski", gender = "female", email = "jan@example.com", language = "pl", phoneNumber = "+48123456789", dateOfBirth = "1990-05-01" };
+        Assert.Equal(HttpStatusCode.Unauthorized, (await client.PostAsJsonAsync("/test/user", user)).StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, (await client.GetAsync("/test/user/all")).StatusCode);
+        await Clinic.RegisterFacilityAsync(client);
 
         var created = await client.PostAsJsonAsync("/test/user", user);
         Assert.Equal(HttpStatusCode.Created, created.StatusCode);

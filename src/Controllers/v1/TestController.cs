@@ -51,6 +51,7 @@ namespace WelreNo.CyleZo.API.Controllers.v1
         #region user lifecycle
 
         [Route("user"), HttpPost, Consumes("application/json"), ProducesResponseType(typeof(UserGetDto), 201)]
+        [Authorize]
         public async Task<IActionResult> AddUser([FromBody] UserUpdateDto user, CancellationToken token)
         {
             //store data 
@@ -76,6 +77,7 @@ namespace WelreNo.CyleZo.API.Controllers.v1
         }
 
         [Route("user/{id:guid}"), HttpGet, Produces("application/json")]
+        [Authorize]
         [ProducesResponseType(typeof(UserGetDto), 200)]
         [ProducesResponseType(typeof(ProblemDetails), 404)]
         public async Task<IActionResult> GetUser([FromRoute] Guid id, CancellationToken token)
@@ -91,6 +93,7 @@ namespace WelreNo.CyleZo.API.Controllers.v1
         }
 
         [Route("user/all"), HttpGet, Produces("application/json")]
+        [Authorize]
         [ProducesResponseType(typeof(IEnumerable<UserGetDto>), 200)] //EP has results
         [ProducesResponseType(typeof(void), 204)] //EP has 0 results
         public async Task<IActionResult> GetUsers(CancellationToken token)
@@ -108,6 +111,7 @@ namespace WelreNo.CyleZo.API.Controllers.v1
         }
 
         [Route("user/{id:guid}"), HttpPatch, Consumes("application/json"), Produces("application/json")]
+        [Authorize]
         [ProducesResponseType(typeof(UserGetDto), 200)]
         [ProducesResponseType(typeof(ProblemDetails), 404)]
         public async Task<IActionResult> UpdateUser([FromRoute] Guid id,
@@ -134,6 +138,7 @@ namespace WelreNo.CyleZo.API.Controllers.v1
         }
 
         [Route("user/{id:guid}"), HttpDelete]
+        [Authorize]
         [ProducesResponseType(204)]
         [ProducesResponseType(typeof(ProblemDetails), 404)]
         public async Task<IActionResult> DeleteUser([FromRoute] Guid id, CancellationToken token)
