@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -72,7 +73,7 @@ public class JsonTimeSpanConverter : JsonConverter<TimeSpan>
 
             if (timeSpan.TotalSeconds > 0)
             {
-                stringBuilder.Append($"{timeSpan.TotalSeconds}S");
+                stringBuilder.Append(FormattableString.Invariant($"{timeSpan.TotalSeconds}S"));
             }
 
             var result = stringBuilder.ToString();
@@ -185,7 +186,7 @@ public class JsonTimeSpanConverter : JsonConverter<TimeSpan>
                 return false;
             }
 
-            if (!double.TryParse(CharListToString(_currentDigits), out var result))
+            if (!double.TryParse(CharListToString(_currentDigits), NumberStyles.Float, CultureInfo.InvariantCulture, out var result))
             {
                 return false;
             }
