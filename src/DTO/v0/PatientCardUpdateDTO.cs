@@ -92,6 +92,11 @@ public class PatientCardUpdateDTO : IEquatable<PatientCardUpdateDTO>
                 GoalOfPhysiotherapy == other.GoalOfPhysiotherapy ||
                 GoalOfPhysiotherapy != null &&
                 GoalOfPhysiotherapy.Equals(other.GoalOfPhysiotherapy)
+            ) &&
+            (
+                Measurements == other.Measurements ||
+                Measurements != null &&
+                Measurements.Equals(other.Measurements)
             );
     }
 
@@ -103,7 +108,7 @@ public class PatientCardUpdateDTO : IEquatable<PatientCardUpdateDTO>
     {
         unchecked // Overflow is fine, just wrap
         {
-            // Null fields are skipped. With both null the result is 41; with only the diagnosis
+            // Null fields are skipped. With all null the result is 41; with only the diagnosis
             // set it is 41 * 59 + its hash = 2419 + hash. String hashes vary between processes, so
             // this value must not be stored.
             int hashCode = 41;
@@ -111,6 +116,8 @@ public class PatientCardUpdateDTO : IEquatable<PatientCardUpdateDTO>
                 hashCode = (hashCode * 59) + DiagnosisIcd10.GetHashCode();
             if (GoalOfPhysiotherapy != null)
                 hashCode = (hashCode * 59) + GoalOfPhysiotherapy.GetHashCode();
+            if (Measurements != null)
+                hashCode = (hashCode * 59) + Measurements.GetHashCode();
             return hashCode;
         }
     }
