@@ -235,8 +235,8 @@ namespace WelreNo.CyleZo.API.DTO.v0
                 }
                 if (TrainingData != null)
                 {
-                    // The list contributes its own object hash, not the hashes of its items.
-                    hashCode = hashCode * 59 + TrainingData.GetHashCode();
+                    // The list contributes the hashes of its items, in order.
+                    hashCode = hashCode * 59 + TrainingData.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
                 }
                 return hashCode;
             }
