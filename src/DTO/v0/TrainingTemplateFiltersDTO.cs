@@ -158,21 +158,21 @@ namespace WelreNo.CyleZo.API.DTO.v0
                 }
                 if (ClassificationPackageIds != null)
                 {
-                    // Each list adds its own object hash, so two separately built lists with the
-                    // same ids add different values.
-                    hashCode = hashCode * 59 + ClassificationPackageIds.GetHashCode();
+                    // Each list adds a hash of its ids in order, so two separately built lists with
+                    // the same ids add the same value.
+                    hashCode = hashCode * 59 + ClassificationPackageIds.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
                 }
                 if (TrainingTypeIds != null)
                 {
-                    hashCode = hashCode * 59 + TrainingTypeIds.GetHashCode();
+                    hashCode = hashCode * 59 + TrainingTypeIds.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
                 }
                 if (BodyPartIds != null)
                 {
-                    hashCode = hashCode * 59 + BodyPartIds.GetHashCode();
+                    hashCode = hashCode * 59 + BodyPartIds.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
                 }
                 if (Icd10DiagnoseIds != null)
                 {
-                    hashCode = hashCode * 59 + Icd10DiagnoseIds.GetHashCode();
+                    hashCode = hashCode * 59 + Icd10DiagnoseIds.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
                 }
                 return hashCode;
             }
