@@ -155,24 +155,24 @@ public class TrainingTemplateFiltersResponseDTO
       // Suitable nullity checks etc, of course :)
       if (Packages is not null)
       {
-        // This uses the list reference's hash, so two lists that compare equal by their items can
-        // still give different hash codes.
-        hash = hash * 59 + Packages.GetHashCode();
+        // This combines the items' hashes, so two lists that compare equal by their items give the
+        // same hash code.
+        hash = hash * 59 + Packages.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
       }
 
       if (TrainingTypes is not null)
       {
-        hash = hash * 59 + TrainingTypes.GetHashCode();
+        hash = hash * 59 + TrainingTypes.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
       }
 
       if (BodyParts is not null)
       {
-        hash = hash * 59 + BodyParts.GetHashCode();
+        hash = hash * 59 + BodyParts.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
       }
 
       if (Icd10Diagnosis is not null)
       {
-        hash = hash * 59 + Icd10Diagnosis.GetHashCode();
+        hash = hash * 59 + Icd10Diagnosis.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
       }
 
       return hash;
