@@ -39,7 +39,7 @@ public static class IFileInfoExtensions
     {
         using var fs = fileInfo.OpenRead();
         var bytes = new byte[fs.Length];
-        fs.Read(bytes, 0, bytes.Length);
+        fs.ReadExactly(bytes);
 
         return bytes;
     }
@@ -48,18 +48,18 @@ public static class IFileInfoExtensions
     {
         await using var fs = fileInfo.OpenRead();
         var buffer = new byte[fs.Length];
-        await fs.ReadAsync(buffer, 0, buffer.Length, token);
+        await fs.ReadExactlyAsync(buffer, token);
 
         return buffer;
     }
 
     /// <summary>
-    /// OpenWrite does not truncate: writing 3 bytes over a 10-byte file leaves bytes 4 to 10
-    /// unchanged.
+    /// Replaces any previous content of the file.
     /// </summary>
     public static IFileInfo Write(this IFileInfo fileInfo, byte[] data)
     {
         using var fs = fileInfo.OpenWrite();
+        fs.SetLength(0);
         fs.Write(data);
 
         return fileInfo;
@@ -68,18 +68,20 @@ public static class IFileInfoExtensions
     public static async Task<IFileInfo> WriteAsync(this IFileInfo fileInfo, byte[] data)
     {
         await using var fs = fileInfo.OpenWrite();
+        fs.SetLength(0);
         await fs.WriteAsync(data);
 
         return fileInfo;
     }
 
     /// <summary>
-    /// Writes UTF-8 without a byte order mark, using the same overwrite-in-place rule as the byte
-    /// overload.
+    /// Writes UTF-8 without a byte order mark, replacing any previous content of the file like the
+    /// byte overload.
     /// </summary>
     public static IFileInfo Write(this IFileInfo fileInfo, string data)
     {
         using var fs = fileInfo.OpenWrite();
+        fs.SetLength(0);
         fs.Write(Encoding.UTF8.GetBytes(data));
 
         return fileInfo;
@@ -88,6 +90,7 @@ public static class IFileInfoExtensions
     public static async Task<IFileInfo> WriteAsync(this IFileInfo fileInfo, string data)
     {
         await using var fs = fileInfo.OpenWrite();
+        fs.SetLength(0);
         await fs.WriteAsync(Encoding.UTF8.GetBytes(data));
 
         return fileInfo;
