@@ -60,8 +60,8 @@ public static class ProxyExtensions
     }
 
     /// <summary>
-    /// Unlike the HttpContext overload, the relative URI's query stays inside the combined value
-    /// assigned to Path.
+    /// Unlike the HttpContext overload, the relative URI is taken whole, so its query is split off
+    /// and assigned to Query.
     /// </summary>
     public static Uri GetEndpointUri(this HttpClient client, Uri relativeUri)
     {
@@ -77,7 +77,17 @@ public static class ProxyExtensions
         var uriBuilder = new UriBuilder(client.BaseAddress);
 
         // Build new rewrite path
-        uriBuilder.Path = new PathString(uriBuilder.Path).Add(relativeUri.PathAndQuery);
+        var relative = relativeUri.IsAbsoluteUri ? relativeUri.PathAndQuery : relativeUri.OriginalString;
+        var queryIndex = relative.IndexOf('?');
+        var relativePath = queryIndex < 0 ? relative : relative[..queryIndex];
+        if (relativePath.Length > 0 && relativePath[0] != '/')
+            relativePath = "/" + relativePath;
+        uriBuilder.Path = new PathString(uriBuilder.Path).Add(relativePath);
+
+        if (queryIndex >= 0)
+        {
+            uriBuilder.Query = relative[queryIndex..];
+        }
 
         return uriBuilder.Uri;
     }
@@ -208,16 +218,18 @@ public static class ProxyExtensions
             {
                 // Reading consumes the stream; a non-seekable stream that is not an envelope
                 // cannot be rewound for the raw copy below.
-                var responseJsonObject = System.Text.Json.JsonSerializer.Deserialize<System.Text.Json.Nodes.JsonObject>(
+                var responseJsonObject = System.Text.Json.JsonSerializer.Deserialize<System.Text.Json.Nodes.JsonNode>(
                     responseStream,
                     new System.Text.Json.JsonSerializerOptions(
                         System.Text.Json.JsonSerializerDefaults.Web
                     )
-                );
+                ) as System.Text.Json.Nodes.JsonObject;
 
                 // Both keys must be present; a JSON body with only "payload" is passed through
                 // untouched.
                 if (
+                    responseJsonObject != null
+                    &&
                     responseJsonObject.ContainsKey("status")
                     &&
                     responseJsonObject.TryGetPropertyValue("payload", out var resObj)
