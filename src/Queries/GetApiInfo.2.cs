@@ -17,8 +17,8 @@ public sealed class GetApiInfoHandler : IQueryHandler<GetApiInfo, ApiInfoDTO>
     public ValueTask<Result<ApiInfoDTO>> Handle(GetApiInfo query, CancellationToken cancellationToken)
     {
         // Falls back to "dev" when there is no entry assembly or it carries no
-        // AssemblyVersionAttribute.
-        var apiVersion = Assembly.GetEntryAssembly()?.GetCustomAttribute<AssemblyVersionAttribute>()?.Version ?? "dev";
+        // assembly version.
+        var apiVersion = Assembly.GetEntryAssembly()?.GetName().Version?.ToString() ?? "dev";
         var dotnetVersion = RuntimeInformation.FrameworkDescription;
         var osDescription = RuntimeInformation.OSDescription;
 

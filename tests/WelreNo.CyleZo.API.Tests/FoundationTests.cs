@@ -53,7 +53,9 @@ public class FoundationTests : IClassFixture<CyleZoApiFactory>, IClassFixture<Pr
         var info = await _development.CreateClient().GetAsync($"/info/api?api-version={version}");
 
         Assert.Equal(HttpStatusCode.OK, info.StatusCode);
-        Assert.Contains(".NET", (await info.JsonAsync()).GetProperty("dotnetVersion").GetString());
+        var body = await info.JsonAsync();
+        Assert.Contains(".NET", body.GetProperty("dotnetVersion").GetString());
+        Assert.NotEqual("dev", body.GetProperty("appVersion").GetString());
         Assert.Equal(HttpStatusCode.NotFound,
             (await _production.CreateClient().GetAsync($"/info/api?api-version={version}")).StatusCode);
     }
