@@ -49,7 +49,7 @@ namespace WelreNo.CyleZo.API.Queries
             // copied.
             if (!response.IsSuccessStatusCode)
             {
-                return _httpContextAccessor.HttpContext;
+                return Result.Ok<object>(null);
             }
 
             var serializerOptions = new JsonSerializerOptions(JsonSerializerDefaults.Web);
