@@ -73,12 +73,12 @@ public sealed class GetFacilityPatientsHandler : IQueryHandler<GetFacilityPatien
 
         var content = patients.Select(x => x.ToFacilityPatientInfoPartial());
 
-        // The payload holds an empty cursor and a fixed total of 1 whatever the number of patients
+        // The payload holds an empty cursor and a total equal to the number of patients
         // returned.
         return FluentResults.Result.Ok(new PagedPayloadDto<FacilityPatientInfoPartialResponseDto>()
         {
             Cursor = new CursorsDto(),
-            Total = 1,
+            Total = patients.Length,
             Content = content
         });
     }
