@@ -43,7 +43,7 @@ namespace WelreNo.CyleZo.API.Services
             if (TrainingCommited(directory)) { return Task.FromResult(Result.Fail(new TrainingAlreadyCommitedError(trainingId))); }
             var entryFile = GetEntry(directory, entryId);
             if (!entryFile.Exists) { return Task.FromResult(Result.Fail(new EntryNotRegisteredError(trainingId, entryId))); }
-            entryFile.Delete();
+            entryFile.Open(FileMode.Truncate).Dispose();
             return Task.FromResult(Result.Ok());
         }
 
