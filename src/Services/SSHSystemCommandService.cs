@@ -35,11 +35,13 @@ public class SSHSystemCommandService : ISystemCommandService
         
         Console.WriteLine($"Executing system command: {process!.StartInfo.FileName} -o StrictHostKeyChecking=no {user}@{hostIp} \"{command}\"");
         
+        var outputTask = process.StandardOutput.ReadToEndAsync(cancellationToken);
+        var errorTask = process.StandardError.ReadToEndAsync(cancellationToken);
         await process.WaitForExitAsync(cancellationToken);
         return new SystemCommandResult()
         {
-            Output = await process.StandardOutput.ReadToEndAsync(cancellationToken),
-            Error = await process.StandardError.ReadToEndAsync(cancellationToken),
+            Output = await outputTask,
+            Error = await errorTask,
             ExitCode = process.ExitCode,
             Success = process.ExitCode == 0
         };
