@@ -22,11 +22,13 @@ public class SystemCommandService : ISystemCommandService
             RedirectStandardError = true,
         });
 
-        await process!.WaitForExitAsync(cancellationToken);
+        var outputTask = process!.StandardOutput.ReadToEndAsync(cancellationToken);
+        var errorTask = process.StandardError.ReadToEndAsync(cancellationToken);
+        await process.WaitForExitAsync(cancellationToken);
         return new SystemCommandResult()
         {
-            Output = await process!.StandardOutput.ReadToEndAsync(cancellationToken),
-            Error = await process.StandardError.ReadToEndAsync(cancellationToken),
+            Output = await outputTask,
+            Error = await errorTask,
             ExitCode = process.ExitCode,
             Success = process.ExitCode == 0
         };
