@@ -1,6 +1,7 @@
 using System.Net;
 using System.Net.Http.Json;
 using System.Text.Json;
+using System.Text.Json.Nodes;
 using FluentResults;
 using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
@@ -133,7 +134,7 @@ public class LinuxWiFiTests
             async Task<JsonElement> NetworkAsync(string ssid) =>
                 (await (await client.GetAsync("/device/wifi/networks")).JsonAsync()).GetProperty("networks")
                 .EnumerateArray().Single(n => n.GetProperty("ssid").GetString() == ssid);
-            async Task<string?> ConnectAsync(string password) =>
+            async Task<string?> ConnectAsync(string? password) =>
                 (await (await client.PostAsJsonAsync("/device/wifi/connect", new { ssid = "Bob's Lab:2", password })).JsonAsync())
                 .GetProperty("status").GetString();
 
@@ -150,6 +151,14 @@ public class LinuxWiFiTests
             Assert.False((await (await client.GetAsync("/device/wifi/status")).JsonAsync()).GetProperty("connected").GetBoolean());
             Assert.Equal(HttpStatusCode.NoContent, (await DeviceTests.DeleteWiFiAsync(client, "forget", "HomeNet")).StatusCode);
             Assert.False((await NetworkAsync("HomeNet")).GetProperty("passwordSaved").GetBoolean());
+
+            // A saved network out of range fails to come up, and its saved profile stays.
+            var statePath = Environment.GetEnvironmentVariable("NMCLI_STUB_STATE")!;
+            var state = JsonNode.Parse(File.ReadAllText(statePath))!;
+            state["networks"]!.AsArray().Remove(state["networks"]!.AsArray().Single(n => (string?)n!["ssid"] == "Bob's Lab:2"));
+            File.WriteAllText(statePath, state.ToJsonString());
+            Assert.Equal("error", await ConnectAsync(null));
+            Assert.Contains(JsonNode.Parse(File.ReadAllText(statePath))!["connections"]!.AsArray(), c => (string?)c!["name"] == "Bob's Lab:2");
         }
         finally
         {

@@ -75,16 +75,18 @@ namespace WelreNo.CyleZo.API.Services.WiFiManager
         public async Task<WiFiConnectState> ConnectToNetwork(string ssid, char[]? password, bool hidden, CancellationToken token = default)
         {
             string hiddenArg = hidden ? "hidden yes" : "";
+            bool savedUp = password is null && (await GetKnownNetworksAsync(token)).Any(v => v.Ssid == ssid);
             var result = password is null ?
-                            (await GetKnownNetworksAsync(token)).Any(v => v.Ssid == ssid) ?
+                            savedUp ?
                                 await _systemCommandService.RunAsync($"nmcli con up '{EscapeQuoted(ssid)}'", token) :
                                 await _systemCommandService.RunAsync($"nmcli dev wifi connect '{EscapeQuoted(ssid)}' {hiddenArg}", token)
                         :  await _systemCommandService.RunAsync($"nmcli dev wifi connect '{EscapeQuoted(ssid)}' password '{EscapeQuoted(string.Join("", password))}' {hiddenArg}", token);
-            // A failed attempt deletes the connection by that name, which also removes a profile
-            // that was saved before the attempt.
+            // A failed attempt deletes the connection by that name, except when a saved profile
+            // was brought up by name.
             if (!result.Success)
             {
-                await _systemCommandService.RunAsync($"nmcli con delete '{EscapeQuoted(ssid)}'", token);
+                if (!savedUp)
+                    await _systemCommandService.RunAsync($"nmcli con delete '{EscapeQuoted(ssid)}'", token);
                 return WiFiConnectState.Error;
             }
 
