@@ -14,7 +14,7 @@ internal sealed record WiFiAccessPoint : IWiFiAccessPoint
     public required string Bssid { get; init; }
 
     /// <inheritdoc />
-    public WiFiNetworkMode Mode { get; }
+    public WiFiNetworkMode Mode { get; init; }
 
     /// <inheritdoc />
     public WiFiNetworkSecurity Security { get; init; }
