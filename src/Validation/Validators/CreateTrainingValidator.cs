@@ -11,7 +11,7 @@ public sealed class CreateTrainingValidator : AbstractValidator<CreateTraining>
         // The date is compared with the server's current time at validation, and a missing date
         // skips the check.
         RuleFor(x => x.ScheduledDate)
-            .GreaterThan(DateTimeOffset.Now)
+            .GreaterThan(_ => DateTimeOffset.Now)
             .When(x => x.ScheduledDate is not null)
             .WithFailureMessage(ValidationFailure.ScheduledDateInThePast);
     }
