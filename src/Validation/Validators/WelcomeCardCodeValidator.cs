@@ -15,7 +15,7 @@ public class WelcomeCardCodeValidator<T> : PropertyValidator<T, string>
     {
         // Nineteen is four groups of four letters or digits plus three hyphens, e.g.
         // AB12-CD34-EF56-GH78; the length check also rejects a trailing newline that $ accepts.
-        return value.Length == 19 && WelcomeCardCodeMask.IsMatch(value);
+        return value != null && value.Length == 19 && WelcomeCardCodeMask.IsMatch(value);
     }
 
     private static readonly Regex WelcomeCardCodeMask =
