@@ -298,24 +298,24 @@ public class TrainingTemplateResponseDTO
 
       if (Exercises is not null)
       {
-        // The dictionary and list fields add their reference hash, so two equal instances can hash
-        // differently; avoid using these objects as dictionary keys or set members.
-        hash = hash * 59 + Exercises.GetHashCode();
+        // The dictionary and list fields combine their items' hashes, so two equal instances hash
+        // alike.
+        hash = hash * 59 + Exercises.Aggregate(0, (h, x) => h * 31 + x.GetHashCode());
       }
 
       if (BodyParts is not null)
       {
-        hash = hash * 59 + BodyParts.GetHashCode();
+        hash = hash * 59 + BodyParts.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
       }
 
       if (DiagnosisIcd10 is not null)
       {
-        hash = hash * 59 + DiagnosisIcd10.GetHashCode();
+        hash = hash * 59 + DiagnosisIcd10.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
       }
 
       if (ClassificationPackages is not null)
       {
-        hash = hash * 59 + ClassificationPackages.GetHashCode();
+        hash = hash * 59 + ClassificationPackages.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
       }
 
       if (TrainingType is not null)

@@ -157,8 +157,8 @@ public class TrainingTemplateResponseDTODuration
 
       if (Units is not null)
       {
-        // Units adds the list reference's hash, not a hash of its items.
-        hash = hash * 59 + Units.GetHashCode();
+        // Units adds a hash of its items, in order.
+        hash = hash * 59 + Units.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
       }
 
       if (Zero is not null)
