@@ -37,7 +37,11 @@ public class UserController : ControllerBase
         // The query carries no user id, so the handler must resolve the caller itself.
         var result = await _mediator.Send(new GetCurrentUser(), cancellationToken);
         
-       // The result is not checked for success here; Value is read directly on every outcome.
-       return Ok(result.Value);
+       // A session whose user is gone is answered with 401, as reading Value on a failed result
+       // throws.
+       if (result.IsSuccess)
+           return Ok(result.Value);
+
+       return result.ToUnauthorized();
     }
 }
