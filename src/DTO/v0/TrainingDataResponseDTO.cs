@@ -97,8 +97,7 @@ namespace WelreNo.CyleZo.API.DTO.v0
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Data contributes the dictionary object's own GetHashCode, not a hash built from
-                // its entries.
+                // Data contributes a hash built from its entries, in order.
                 var hashCode = 41;
                 if (Id != null)
                 {
@@ -106,7 +105,7 @@ namespace WelreNo.CyleZo.API.DTO.v0
                 }
                 if (Data != null)
                 {
-                    hashCode = hashCode * 59 + Data.GetHashCode();
+                    hashCode = hashCode * 59 + Data.Aggregate(0, (h, x) => h * 31 + x.GetHashCode());
                 }
                 return hashCode;
             }

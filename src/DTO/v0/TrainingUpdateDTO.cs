@@ -147,9 +147,8 @@ public class TrainingUpdateDTO : IEquatable<TrainingUpdateDTO>
 
       if (TrainingData is not null)
       {
-        // TrainingData adds the dictionary reference's hash, so equal contents do not guarantee
-        // equal hashes.
-        hash = hash * 59 + TrainingData.GetHashCode();
+        // TrainingData adds a hash of its entries, so equal contents give equal hashes.
+        hash = hash * 59 + TrainingData.Aggregate(0, (h, x) => h * 31 + x.GetHashCode());
       }
 
       return hash;
