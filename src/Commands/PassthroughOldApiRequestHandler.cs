@@ -2,6 +2,7 @@ using WelreNo.CyleZo.API.Extensions;
 using WelreNo.CyleZo.API.Messaging;
 using FluentResults;
 using Microsoft.AspNetCore.Http;
+using WelreNo.CyleZo.API.Const;
 
 namespace WelreNo.CyleZo.API.Commands;
 
@@ -23,7 +24,7 @@ public sealed class PassthroughOldApiRequestHandler : ICommandHandler<Passthroug
     public async ValueTask<Result> Handle(PassthroughOldApiRequest request, CancellationToken cancellationToken)
     {
         // This name must match the named client registered with the factory.
-        var client = _httpClientFactory.CreateClient("PassThrou");
+        var client = _httpClientFactory.CreateClient(HttpClientName.PassThrough);
         await client.SendProxyRequestAsync(_httpContextAccessor.HttpContext, cancellationToken);
         return Result.Ok();
     }

@@ -2,6 +2,7 @@ using Microsoft.Extensions.Options;
 
 using WelreNo.CyleZo.API.Handlers;
 using WelreNo.CyleZo.API.Options;
+using WelreNo.CyleZo.API.Const;
 
 namespace WelreNo.CyleZo.API.Configuration;
 
@@ -9,7 +10,7 @@ public static class HttpClients
 {
   public static IServiceCollection AddHttpClients(this IServiceCollection services)
   {
-    services.AddHttpClient("PassThrou", (s, c) =>
+    services.AddHttpClient(HttpClientName.PassThrough, (s, c) =>
     {
       // This throws when the client is first created, not at startup, if the ApiPassthrough
       // connection string is absent.

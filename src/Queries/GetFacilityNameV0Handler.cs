@@ -6,6 +6,7 @@ using WelreNo.CyleZo.API.Extensions;
 using WelreNo.CyleZo.API.Messaging;
 using FluentResults;
 using Microsoft.AspNetCore.Http;
+using WelreNo.CyleZo.API.Const;
 
 namespace WelreNo.CyleZo.API.Queries
 {
@@ -27,7 +28,7 @@ namespace WelreNo.CyleZo.API.Queries
         /// </summary>
         public async ValueTask<Result<object>> Handle(GetFacilityNameV0 query, CancellationToken cancellationToken)
         {
-            var client = _httpClientFactory.CreateClient("PassThrou");
+            var client = _httpClientFactory.CreateClient(HttpClientName.PassThrough);
             var endpoint = new UriBuilder
             {
                 Path = $"/facilities/statistics/{query.FacilityId}"
