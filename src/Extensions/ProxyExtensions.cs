@@ -20,7 +20,7 @@ public static class ProxyExtensions
 
         // The outgoing URI is BaseAddress path plus the incoming request path, with the incoming
         // query string appended.
-        var requestMessage = context.CreateProxyHttpRequestAsync(client.GetEndpointUri(context));
+        var requestMessage = context.CreateProxyHttpRequest(client.GetEndpointUri(context));
 
         // The response is not disposed here; CopyAndUpdateResponseAsync disposes only the content
         // stream it reads.
@@ -92,7 +92,7 @@ public static class ProxyExtensions
         return uriBuilder.Uri;
     }
 
-    public static HttpRequestMessage CreateProxyHttpRequestAsync(this HttpContext context, Uri uri)
+    public static HttpRequestMessage CreateProxyHttpRequest(this HttpContext context, Uri uri)
     {
         if (context is null)
             throw new ArgumentNullException(nameof(context));

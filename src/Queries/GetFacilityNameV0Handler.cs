@@ -36,7 +36,7 @@ namespace WelreNo.CyleZo.API.Queries
 
             // The outgoing request is built from the incoming HTTP context before the method is
             // set to GET for the statistics path.
-            var request = _httpContextAccessor.HttpContext.CreateProxyHttpRequestAsync(client.GetEndpointUri(endpoint.Uri));
+            var request = _httpContextAccessor.HttpContext.CreateProxyHttpRequest(client.GetEndpointUri(endpoint.Uri));
             request.Method = HttpMethod.Get;
 
             var response =
