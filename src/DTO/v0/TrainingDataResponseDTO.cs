@@ -6,6 +6,7 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using WelreNo.CyleZo.API.Extensions;
 
 namespace WelreNo.CyleZo.API.DTO.v0
 { 
@@ -105,7 +106,7 @@ namespace WelreNo.CyleZo.API.DTO.v0
                 }
                 if (Data != null)
                 {
-                    hashCode = hashCode * 59 + Data.Aggregate(0, (h, x) => h * 31 + x.GetHashCode());
+                    hashCode = hashCode * 59 + Data.SequenceHashCode();
                 }
                 return hashCode;
             }

@@ -6,6 +6,7 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using WelreNo.CyleZo.API.Extensions;
 
 namespace WelreNo.CyleZo.API.DTO.v0
 { 
@@ -236,7 +237,7 @@ namespace WelreNo.CyleZo.API.DTO.v0
                 if (TrainingData != null)
                 {
                     // The list contributes the hashes of its items, in order.
-                    hashCode = hashCode * 59 + TrainingData.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+                    hashCode = hashCode * 59 + TrainingData.SequenceHashCode();
                 }
                 return hashCode;
             }

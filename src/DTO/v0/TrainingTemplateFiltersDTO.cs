@@ -8,6 +8,7 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using WelreNo.CyleZo.API.Extensions;
 
 namespace WelreNo.CyleZo.API.DTO.v0
 { 
@@ -160,19 +161,19 @@ namespace WelreNo.CyleZo.API.DTO.v0
                 {
                     // Each list adds a hash of its ids in order, so two separately built lists with
                     // the same ids add the same value.
-                    hashCode = hashCode * 59 + ClassificationPackageIds.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+                    hashCode = hashCode * 59 + ClassificationPackageIds.SequenceHashCode();
                 }
                 if (TrainingTypeIds != null)
                 {
-                    hashCode = hashCode * 59 + TrainingTypeIds.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+                    hashCode = hashCode * 59 + TrainingTypeIds.SequenceHashCode();
                 }
                 if (BodyPartIds != null)
                 {
-                    hashCode = hashCode * 59 + BodyPartIds.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+                    hashCode = hashCode * 59 + BodyPartIds.SequenceHashCode();
                 }
                 if (Icd10DiagnoseIds != null)
                 {
-                    hashCode = hashCode * 59 + Icd10DiagnoseIds.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+                    hashCode = hashCode * 59 + Icd10DiagnoseIds.SequenceHashCode();
                 }
                 return hashCode;
             }

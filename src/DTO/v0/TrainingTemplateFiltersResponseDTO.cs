@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
+using WelreNo.CyleZo.API.Extensions;
 
 namespace WelreNo.CyleZo.API.DTO.v0;
 
@@ -157,22 +158,22 @@ public class TrainingTemplateFiltersResponseDTO
       {
         // This combines the items' hashes, so two lists that compare equal by their items give the
         // same hash code.
-        hash = hash * 59 + Packages.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+        hash = hash * 59 + Packages.SequenceHashCode();
       }
 
       if (TrainingTypes is not null)
       {
-        hash = hash * 59 + TrainingTypes.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+        hash = hash * 59 + TrainingTypes.SequenceHashCode();
       }
 
       if (BodyParts is not null)
       {
-        hash = hash * 59 + BodyParts.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+        hash = hash * 59 + BodyParts.SequenceHashCode();
       }
 
       if (Icd10Diagnosis is not null)
       {
-        hash = hash * 59 + Icd10Diagnosis.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+        hash = hash * 59 + Icd10Diagnosis.SequenceHashCode();
       }
 
       return hash;

@@ -6,6 +6,7 @@ using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using WelreNo.CyleZo.API.Converters;
+using WelreNo.CyleZo.API.Extensions;
 
 namespace WelreNo.CyleZo.API.DTO.v0;
 
@@ -300,22 +301,22 @@ public class TrainingTemplateResponseDTO
       {
         // The dictionary and list fields combine their items' hashes, so two equal instances hash
         // alike.
-        hash = hash * 59 + Exercises.Aggregate(0, (h, x) => h * 31 + x.GetHashCode());
+        hash = hash * 59 + Exercises.SequenceHashCode();
       }
 
       if (BodyParts is not null)
       {
-        hash = hash * 59 + BodyParts.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+        hash = hash * 59 + BodyParts.SequenceHashCode();
       }
 
       if (DiagnosisIcd10 is not null)
       {
-        hash = hash * 59 + DiagnosisIcd10.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+        hash = hash * 59 + DiagnosisIcd10.SequenceHashCode();
       }
 
       if (ClassificationPackages is not null)
       {
-        hash = hash * 59 + ClassificationPackages.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+        hash = hash * 59 + ClassificationPackages.SequenceHashCode();
       }
 
       if (TrainingType is not null)

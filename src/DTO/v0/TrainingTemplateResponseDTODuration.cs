@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
+using WelreNo.CyleZo.API.Extensions;
 
 namespace WelreNo.CyleZo.API.DTO.v0;
 
@@ -158,7 +159,7 @@ public class TrainingTemplateResponseDTODuration
       if (Units is not null)
       {
         // Units adds a hash of its items, in order.
-        hash = hash * 59 + Units.Aggregate(0, (h, x) => h * 31 + (x?.GetHashCode() ?? 0));
+        hash = hash * 59 + Units.SequenceHashCode();
       }
 
       if (Zero is not null)

@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
+using WelreNo.CyleZo.API.Extensions;
 
 namespace WelreNo.CyleZo.API.DTO.v0;
 
@@ -148,7 +149,7 @@ public class TrainingUpdateDTO : IEquatable<TrainingUpdateDTO>
       if (TrainingData is not null)
       {
         // TrainingData adds a hash of its entries, so equal contents give equal hashes.
-        hash = hash * 59 + TrainingData.Aggregate(0, (h, x) => h * 31 + x.GetHashCode());
+        hash = hash * 59 + TrainingData.SequenceHashCode();
       }
 
       return hash;
