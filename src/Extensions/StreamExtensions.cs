@@ -13,9 +13,7 @@ public static class StreamExtensions
     public static byte[] ReadToEndRaw(this Stream stream)
     {
         var buffer = new byte[stream.Length];
-        int offset = 0, read;
-        while (offset < buffer.Length && (read = stream.Read(buffer, offset, buffer.Length - offset)) > 0)
-            offset += read;
+        stream.ReadAtLeast(buffer, buffer.Length, throwOnEndOfStream: false);
         return buffer;
     }
 
@@ -25,9 +23,7 @@ public static class StreamExtensions
     public static async Task<byte[]> ReadToEndRawAsync(this Stream stream, CancellationToken token = default)
     {
         var buffer = new byte[stream.Length];
-        int offset = 0, read;
-        while (offset < buffer.Length && (read = await stream.ReadAsync(buffer, offset, buffer.Length - offset, token)) > 0)
-            offset += read;
+        await stream.ReadAtLeastAsync(buffer, buffer.Length, throwOnEndOfStream: false, token);
         return buffer;
     }
 }
